@@ -941,7 +941,7 @@ namespace VersionPlugIn
                     string l_periodicTest = this.readProgrammingGeneralValue(programmingDataSet, "Cms" + i.ToString() + "PeriodicTest");
                     // The periodic test value goes through a conversion rather than a direct copy.
                     // ConvertPerTestValueForReading in readCmsContacts must stay its inverse.
-                    this.writeSystemValue(config, l_path + "/PeriodicTest", this.ConvertPerTestValueForWriting(l_periodicTest, false).ToString());
+                    this.writeSystemValue(config, l_path + "/PeriodicTest", this.ConvertPerTestValueForWriting(l_periodicTest, getPerTestAvailable()).ToString());
                     this.writeIntegerToConfig("Cms" + i.ToString() + "BackupMode", config, l_path + "/Backup");
                 }
             }
@@ -998,7 +998,7 @@ namespace VersionPlugIn
                     this.readIntegerFromConfig("Cms" + i.ToString() + "Protocol", config, l_path + "/Protocol");
 
                     string l_periodicTest = this.readSystemValue(config, l_path + "/PeriodicTest");
-                    this.writeProgrammingGeneralValue(programmingDataSet, "Cms" + i.ToString() + "PeriodicTest", this.ConvertPerTestValueForReading(l_periodicTest, false).ToString());
+                    this.writeProgrammingGeneralValue(programmingDataSet, "Cms" + i.ToString() + "PeriodicTest", this.ConvertPerTestValueForReading(l_periodicTest, getPerTestAvailable()).ToString());
                     this.readIntegerFromConfig("Cms" + i.ToString() + "BackupMode", config, l_path + "/Backup");
                 }
             }

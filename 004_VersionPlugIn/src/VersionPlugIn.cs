@@ -2159,7 +2159,7 @@ namespace VersionPlugIn
                     // Oprs stays null when Commands is disabled. The send step below checks the
                     // same flag before using it.
                     XmlDocument Oprs = null;
-                    if (enabledOptions[(int)EnabledOptions.Commands])
+                    if (enabledOptions[(int)ConnectionEnabledOptions.ControlCommands])
                     { 
                         Oprs = getOprsXml();
                         if (Oprs == null)
@@ -2206,7 +2206,7 @@ namespace VersionPlugIn
                         }
 
 
-                        if (success && enabledOptions[(int)EnabledOptions.Commands] && isCustomOperatorsEnabled(programmingDataSet))
+                        if (success && enabledOptions[(int)ConnectionEnabledOptions.ControlCommands] && isCustomOperatorsEnabled(programmingDataSet))
                         {
                             MemoryStream memStreamOprs = new MemoryStream();
                             XmlWriterSettings settings = new XmlWriterSettings();
@@ -2288,7 +2288,7 @@ namespace VersionPlugIn
                     BitArray enabledOptions = m_ConnectionManager.getEnabledOptions();
                     // Oprs is only fetched when the Commands option is enabled. Otherwise it stays
                     // null and readCustomOperators returns at once.
-                    if (enabledOptions[(int)EnabledOptions.Commands])
+                    if (enabledOptions[(int)ConnectionEnabledOptions.ControlCommands])
                     {
                         Oprs = getOprsXml();
                         if (Oprs == null)
@@ -2393,15 +2393,15 @@ namespace VersionPlugIn
             {
                 // Russian defaults are chosen by comparing the language's long name, then by
                 // active system type. Guardian and VVB have their own resources.
-                if (Language.Equals(Languages.LongNames[(int)Languages.Languages_Values.RU]))
+                if (Language.Equals(Languages.LongNames[(int)Languages.LanguagesNumbers.Russian]))
                 {
                     SystemTypes SysType = SystemType.getActive();
                     switch(SysType)
                     {
-                        case SystemTypes.SYSTEM_GUARDIAN:
+                        case SystemTypes.Guardian:
                             defConfigStr = V10008.Properties.Resources.Config_Guardian_RU;
                             break;
-                        case SystemTypes.SYSTEM_VVB:
+                        case SystemTypes.AVR:
                             defConfigStr = V10008.Properties.Resources.Config_VVB_RU;
                             break;
                         default:
@@ -2422,10 +2422,10 @@ namespace VersionPlugIn
                     SystemTypes SysType = SystemType.getActive();
                     switch (SysType)
                     {
-                        case SystemTypes.SYSTEM_GUARDIAN:
+                        case SystemTypes.Guardian:
                             defConfigStr = V10008.Properties.Resources.Config_Guardian;
                             break;
-                        case SystemTypes.SYSTEM_VVB:
+                        case SystemTypes.AVR:
                             defConfigStr = V10008.Properties.Resources.Config_VVB;
                             break;
                         default:
@@ -2789,7 +2789,7 @@ namespace VersionPlugIn
         /// <returns>The system visibility version.</returns>
         public override SysVerForControlsVisibility getSystemVisibilityVersion()
         {
-            return SysVerForControlsVisibility.Version_Latam;
+            return SysVerForControlsVisibility.v020907;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace ProgrammingTool
         private XmlDocument m_Doc;
 
         //**************         Default config value class constants             **************\\
-        private string m_AvdFolderDefault = Path.GetPathRoot(Environment.SystemDirectory) + "Programming Tool Customers";
+        private string m_AvdFolderDefault = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData)) + "Programming Tool Customers";
         private string m_CustomerNameDefault = "STD";
         //*********************************************************************************\\
 

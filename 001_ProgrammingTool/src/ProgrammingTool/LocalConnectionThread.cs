@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.IO;
@@ -97,9 +98,11 @@ namespace ProgrammingTool
             DriveInfo[] driveInfo = DriveInfo.GetDrives();
             for (int i = 0; i < driveInfo.Length; ++i)
             {
-                if ((true == driveInfo[i].IsReady) && (DriveType.Removable == driveInfo[i].DriveType) && (driveInfo[i].TotalSize <= MgwDriveSize))
+                // Mono on Unix reports no drive as Removable and names a drive by its mount path, which then takes the letter's place
+                bool unix = (Environment.OSVersion.Platform == PlatformID.Unix);
+                if ((true == driveInfo[i].IsReady) && (unix || DriveType.Removable == driveInfo[i].DriveType) && (driveInfo[i].TotalSize <= MgwDriveSize))
                 {
-                    a_DriveLetter = driveInfo[i].Name.Remove(2); // remove the sub directory "\"
+                    a_DriveLetter = unix ? driveInfo[i].Name : driveInfo[i].Name.Remove(2); // remove the sub directory "\"
                     return true;
                 }
             }
@@ -113,7 +116,8 @@ namespace ProgrammingTool
             try
             {
                 drive = new DriveInfo(a_DriveLetter);
-                if (true == drive.IsReady)
+                // an unmounted path resolves to the mount that holds it, whose name differs
+                if ((true == drive.IsReady) && drive.Name.StartsWith(a_DriveLetter))
                 {
                     return true;
                 }

@@ -24,75 +24,75 @@ namespace ProgrammingTool
             m_PermissionLevelPermissions = new bool[Enum.GetNames(typeof(PermissionUnit)).Length][];
             // Each row is indexed by PermissionLevel. The first column is false for every unit, so
             // the lowest level can change nothing, and the last column is true for every unit.
-            m_PermissionLevelPermissions[(int)PermissionUnit.Country] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.ConnectedUnits] = new bool[] { false, true, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.Systemtype] = new bool[] { false, true, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.SosTel1] = new bool[] { false, true, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.PanicTel1] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.PanicTel2] = new bool[] { false, false, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.PanicTel3] = new bool[] { false, false, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.AutomaticArming] = new bool[] { false, false, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.SendLocationReport] = new bool[] { false, false, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.ServiceReportTimes] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.AlarmReportEnable] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.BatteryWarningDelayTimes] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.BatteryEmptyDelayTimes] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.BatteryShortCircuitWaitTimes] = new bool[] { false, false, false, false, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.AlarmRpts] = new bool[] { false, false, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.AlarmReportRetryingAttempts] = new bool[] { false, false, false, false, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.GpsErrReporting] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.SignalLevelReportOn] = new bool[] { false, false, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.CellBroadcastReport] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.StatusReportTimes] = new bool[] { false, true, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.NoCommReportTimes] = new bool[] { false, false, false, false, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.AlarmRetryingDelay] = new bool[] { false, false, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.BatteryTestingIntervalTime] = new bool[] { false, false, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.APN] = new bool[] { false, false, true, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.APNuser] = new bool[] { false, false, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.APNpasswd] = new bool[] { false, false, false, true, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.UdpPort] = new bool[] { false, false, false, false, true };
-            m_PermissionLevelPermissions[(int)PermissionUnit.IPosoite] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.GeneralTab] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.OptionsTab] = new bool[] { false, true, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.ActionsTab] = new bool[] { false, true, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.StatusTab] = new bool[] { false, true, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.TimeDateTab] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.ProgrammingTab] = new bool[] { false, false, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.OpenAs] = new bool[] { false, false, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.SaveAs] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.AvdImportExportMenuItem] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.SystemTypeMenuItem] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.OptionsMenuItem] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.LanguageMenuItem] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.RemoteConnectionSettings] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.CustomerDirectory] = new bool[] { false, false, false, false, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.LocalConnection] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.RemoteConnection] = new bool[] { false, false, false, false, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.RefreshStatus] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.Disconnect] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.SupervisorMenuItem] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.UserAccounts] = new bool[] { false, true, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.EditSupervisors] = new bool[] { false, false, false, false, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.PanelPasswordMaster] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.PanelPasswordInstaller] = new bool[] { false, false, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.PanelPasswordRemoteAccess] = new bool[] { false, false, true, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.PanelPasswordDuress] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.PanelPassword24H] = new bool[] { false, false, false, true, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.PanelPasswordUsersChange] = new bool[] { false, false, false, false, true };
+            m_PermissionLevelPermissions[(int)PermissionUnit.PanelPasswordUsersView] = new bool[] { false, false, false, true, true };
 
             // Each row is indexed by ConnectionStatus, with columns in the order shown in the
             // header comment. A unit is allowed only when both its level table and this table are
             // true for it.
             m_ConnectionStatusPermissions = new bool[Enum.GetNames(typeof(PermissionUnit)).Length][];
             //                                                                                                   nc  pc  rc  js  cf  ce
-            m_ConnectionStatusPermissions[(int)PermissionUnit.Country] = new bool[] { true, false, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.ConnectedUnits] = new bool[] { false, false, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.Systemtype] = new bool[] { false, false, false, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.SosTel1] = new bool[] { false, false, false, false, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.PanicTel1] = new bool[] { false, false, false, false, false, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.PanicTel2] = new bool[] { true, false, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.PanicTel3] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.AutomaticArming] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.SendLocationReport] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.ServiceReportTimes] = new bool[] { true, false, false, false, false, false };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.AlarmReportEnable] = new bool[] { true, false, false, false, false, false };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.BatteryWarningDelayTimes] = new bool[] { false, false, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.BatteryEmptyDelayTimes] = new bool[] { false, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.BatteryShortCircuitWaitTimes] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.AlarmRpts] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.AlarmReportRetryingAttempts] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.GpsErrReporting] = new bool[] { true, false, false, false, false, false };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.SignalLevelReportOn] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.CellBroadcastReport] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.StatusReportTimes] = new bool[] { true, false, false, false, false, false };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.NoCommReportTimes] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.AlarmRetryingDelay] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.BatteryTestingIntervalTime] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.APN] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.APNuser] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.APNpasswd] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.UdpPort] = new bool[] { true, true, true, true, true, true };
-            m_ConnectionStatusPermissions[(int)PermissionUnit.IPosoite] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.GeneralTab] = new bool[] { true, false, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.OptionsTab] = new bool[] { false, false, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.ActionsTab] = new bool[] { false, false, false, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.StatusTab] = new bool[] { false, false, false, false, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.TimeDateTab] = new bool[] { false, false, false, false, false, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.ProgrammingTab] = new bool[] { true, false, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.OpenAs] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.SaveAs] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.AvdImportExportMenuItem] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.SystemTypeMenuItem] = new bool[] { true, false, false, false, false, false };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.OptionsMenuItem] = new bool[] { true, false, false, false, false, false };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.LanguageMenuItem] = new bool[] { false, false, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.RemoteConnectionSettings] = new bool[] { false, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.CustomerDirectory] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.LocalConnection] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.RemoteConnection] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.RefreshStatus] = new bool[] { true, false, false, false, false, false };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.Disconnect] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.SupervisorMenuItem] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.UserAccounts] = new bool[] { true, false, false, false, false, false };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.EditSupervisors] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.PanelPasswordMaster] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.PanelPasswordInstaller] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.PanelPasswordRemoteAccess] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.PanelPasswordDuress] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.PanelPassword24H] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.PanelPasswordUsersChange] = new bool[] { true, true, true, true, true, true };
+            m_ConnectionStatusPermissions[(int)PermissionUnit.PanelPasswordUsersView] = new bool[] { true, true, true, true, true, true };
 
             // These tables apply only to remote connections. Columns are indexed by
             // TSystemArmingState.
             m_RemoteArmingStatePermissions = new bool[Enum.GetNames(typeof(ArmStatePermissionUnit)).Length][];
-            m_RemoteArmingStatePermissions[(int)ArmStatePermissionUnit.Dis] = new bool[] { true, false, false, false, true };
-            m_RemoteArmingStatePermissions[(int)ArmStatePermissionUnit.ReadyToMount] = new bool[] { true, false, false, false, true };
-            m_RemoteArmingStatePermissions[(int)ArmStatePermissionUnit.Mounted] = new bool[] { true, false, false, false, true };
+            m_RemoteArmingStatePermissions[(int)ArmStatePermissionUnit.GlobalOptions] = new bool[] { true, false, false, false, true };
+            m_RemoteArmingStatePermissions[(int)ArmStatePermissionUnit.Bypass] = new bool[] { true, false, false, false, true };
+            m_RemoteArmingStatePermissions[(int)ArmStatePermissionUnit.WriteConfiguration] = new bool[] { true, false, false, false, true };
         }
 
         /// <summary>

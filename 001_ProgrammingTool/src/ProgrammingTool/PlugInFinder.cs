@@ -84,7 +84,7 @@ namespace ProgrammingTool
                 {
                     try
                     {
-                        string pluginName = versionPlugin.Substring(versionPlugin.LastIndexOf("\\") + 1);
+                        string pluginName = Path.GetFileName(versionPlugin);
                         currentPlugInNumber = Int32.Parse(pluginName.Substring(1, pluginName.IndexOf(".dll") - 1));
 
                         // Starting from 0 with a strict comparison, a file numbered 0 or below is

@@ -141,7 +141,7 @@ namespace ProgrammingTool
             loadConfig();
 
             m_StatusData = new SystemStatusExtData();
-            m_StatusData.m_SystemArmingState = TSystemArmingState.asUnknown;
+            m_StatusData.m_SystemArmingState = TSystemArmingState.Unknown;
 
             m_PrimaryProgrammingDataSet = new DataSet();
             m_TempProgrammingDataSet = new DataSet();
@@ -582,7 +582,7 @@ namespace ProgrammingTool
 
         public void Clear()
         {
-            Charsets.setActiveLanguage(SystemTypeSources.Local, String.Empty);
+            Charsets.setActiveLanguage(SystemTypeSources.AvdFile, String.Empty);
             this.FileName = string.Empty;
             m_ActiveDataSet = DataSetInstance.Primary;
             m_PrimaryProgrammingDataSet.Clear();
@@ -710,11 +710,11 @@ namespace ProgrammingTool
                 mergeProgrammingDataSet(sourceSet);
                 PtLog.WriteLine(getCurrentCustomerName(), "Opened configuration file: " + m_OpenFileDialog.SafeFileName);
 
-                Charsets.setActiveLanguage(SystemTypeSources.Local, VersionPlugIn.Languages.getNameFromNumberLikeString(readGeneralValue("SystemLanguage")));
+                Charsets.setActiveLanguage(SystemTypeSources.AvdFile, VersionPlugIn.Languages.getNameFromNumberLikeString(readGeneralValue("SystemLanguage")));
 
                 try
                 {
-                    SystemType.set(SystemTypeSources.Local, (SystemTypes)int.Parse(readGeneralValue("SystemType")));
+                    SystemType.set(SystemTypeSources.AvdFile, (SystemTypes)int.Parse(readGeneralValue("SystemType")));
                 }
                 catch { }
 
@@ -725,7 +725,7 @@ namespace ProgrammingTool
 
         private bool checkSystemTypeFromFile(DataSet tempDataSet)
         {
-            if (SystemType.getActiveSource() != SystemTypeSources.Panel)
+            if (SystemType.getActiveSource() != SystemTypeSources.MediaGateway)
             {
                 return true;
             }
@@ -738,7 +738,7 @@ namespace ProgrammingTool
                     return (row["ParamValue"].Equals(((int)SystemType.getActive()).ToString()));
                 }
             }
-            if (SystemType.getActive() == SystemTypes.Default)
+            if (SystemType.getActive() == SystemTypes.NotRelevant)
                 return true;
             return false;
         }
@@ -949,7 +949,7 @@ namespace ProgrammingTool
         private void LocalChannelConnected()
         {
             SystemConnectionStatus = ConnectionStatus.LocalConnection;
-            ArmingState = TSystemArmingState.asUnknown;
+            ArmingState = TSystemArmingState.Unknown;
             OnConnectionStateChanged();
 
             PtLog.WriteLine(getCurrentCustomerName(), "Local connection");
@@ -958,7 +958,7 @@ namespace ProgrammingTool
         private void RemoteChannelConnected()
         {
             SystemConnectionStatus = ConnectionStatus.RemoteConnection;
-            ArmingState = TSystemArmingState.asUnknown;
+            ArmingState = TSystemArmingState.Unknown;
             OnConnectionStateChanged();
 
             this.startConnectionKeepaliveTimer();
@@ -971,7 +971,7 @@ namespace ProgrammingTool
 
         public bool isDateTimeAvailable()
         {
-            return isVersionEqualOrNewer(c_VersionAlarmViewTime) || (SystemConnectionStatus == ConnectionStatus.RemoteConnection && SystemType.getActive() == SystemTypes.STAR);
+            return isVersionEqualOrNewer(c_VersionAlarmViewTime);
         }
 
         private void ChannelDisconnected()
@@ -979,7 +979,7 @@ namespace ProgrammingTool
             this.stopConnectionKeepaliveTimer();
             this.stopConnectionTimeoutTimer();
             SystemConnectionStatus = ConnectionStatus.Disconnected;
-            ArmingState = TSystemArmingState.asUnknown;
+            ArmingState = TSystemArmingState.Unknown;
             OnConnectionStateChanged();
 
             PtLog.WriteLine(getCurrentCustomerName(), "Disconnected");
@@ -990,7 +990,7 @@ namespace ProgrammingTool
             this.stopConnectionKeepaliveTimer();
             this.stopConnectionTimeoutTimer();
             SystemConnectionStatus = ConnectionStatus.WaitForConnection;
-            ArmingState = TSystemArmingState.asUnknown;
+            ArmingState = TSystemArmingState.Unknown;
             OnConnectionStateChanged();
         }
 
@@ -1072,7 +1072,7 @@ namespace ProgrammingTool
             m_Operators = null;
             try
             {
-                if (this.m_ConnectionManager.connectionStatus == ConnectionStatus.Disconnected)
+                if (this.m_ConnectionManager.connectionStatus == ConnectionManager.ConnectionStatus.Disconnected)
                 {
                     this.m_ConnectionManager = null;
                 }
@@ -1096,7 +1096,7 @@ namespace ProgrammingTool
                 if (!m_UseWizards)
                 {
                     SystemConnectionStatus = ConnectionStatus.WaitForConnection;
-                    ArmingState = TSystemArmingState.asUnknown;
+                    ArmingState = TSystemArmingState.Unknown;
                     OnConnectionStateChanged();
                 }
             }
@@ -1204,7 +1204,7 @@ namespace ProgrammingTool
                 MtConsole.WriteLine("Start remote connection");
                 SystemConnectionStatus = ConnectionStatus.WaitForConnection;
 
-                ArmingState = TSystemArmingState.asUnknown;
+                ArmingState = TSystemArmingState.Unknown;
                 OnConnectionStateChanged();
 
                 if (this.m_ConnectionManager != null)
@@ -1269,7 +1269,7 @@ namespace ProgrammingTool
             }
 
             m_StatusData.m_SystemAlarmInMemory = 0;
-            ArmingState = TSystemArmingState.asUnknown;
+            ArmingState = TSystemArmingState.Unknown;
             this.writeGeneralData("SystemLanguage", string.Empty);
             this.writeGeneralData("SystemLockedIDs", string.Empty);
             IdLock.isLockedIDs = false;
@@ -1395,20 +1395,20 @@ namespace ProgrammingTool
                         }
                         int systemType;
                         if (!(int.TryParse(readGeneralValue("SystemType"), out systemType)))
-                            systemType = (int)SystemTypes.GD48;
-                        if (SystemType.getActive() != SystemTypes.GD48 && (int)SystemType.getActive() != systemType)
+                            systemType = (int)SystemTypes.NotRelevant;
+                        if (SystemType.getActive() != SystemTypes.NotRelevant && (int)SystemType.getActive() != systemType)
                         {
                             this.m_SystemTypeChanged = true;
                         }
-                        SystemType.set(SystemTypeSources.Panel, (SystemTypes)systemType);
+                        SystemType.set(SystemTypeSources.MediaGateway, (SystemTypes)systemType);
                     }
                     else
                     {
                         writeGeneralData("SystemLanguage", string.Empty);
-                        SystemType.set(SystemTypeSources.Panel, SystemTypes.GD48);
+                        SystemType.set(SystemTypeSources.MediaGateway, SystemTypes.NotRelevant);
                     }
 
-                    Charsets.setActiveLanguage(SystemTypeSources.Panel, VersionPlugIn.Languages.getNameFromNumberLikeString(readGeneralValue("SystemLanguage")));
+                    Charsets.setActiveLanguage(SystemTypeSources.MediaGateway, VersionPlugIn.Languages.getNameFromNumberLikeString(readGeneralValue("SystemLanguage")));
 
                     readSystemStatusAvailable(ref m_StatusData);
 
@@ -1444,13 +1444,13 @@ namespace ProgrammingTool
             {
                 try
                 {
-                    ArmingState = TSystemArmingState.asUnknown;
+                    ArmingState = TSystemArmingState.Unknown;
                     switch (value)
                     {
-                        case TSystemArmingState.asAway:
+                        case TSystemArmingState.ArmAway:
                             if (m_ConnectionManager.armAway(!isVersionEqualOrNewer(c_VersionArmWithoutAck)))
                             {
-                                this.ArmingState = TSystemArmingState.asAway;
+                                this.ArmingState = TSystemArmingState.ArmAway;
                                 this.stopConnectionTimeoutTimer();
                                 return;
                             }
@@ -1463,10 +1463,10 @@ namespace ProgrammingTool
                                 }));
                             }
                             break;
-                        case TSystemArmingState.asHome:
+                        case TSystemArmingState.ArmHome:
                             if (m_ConnectionManager.armHome(!isVersionEqualOrNewer(c_VersionArmWithoutAck)))
                             {
-                                this.ArmingState = TSystemArmingState.asHome;
+                                this.ArmingState = TSystemArmingState.ArmHome;
                                 this.stopConnectionTimeoutTimer();
                                 return;
                             }
@@ -1479,10 +1479,10 @@ namespace ProgrammingTool
                                 }));
                             }
                             break;
-                        case TSystemArmingState.asPartial:
+                        case TSystemArmingState.ArmPartial:
                             if (m_ConnectionManager.armPartial(!isVersionEqualOrNewer(c_VersionArmWithoutAck)))
                             {
-                                this.ArmingState = TSystemArmingState.asPartial;
+                                this.ArmingState = TSystemArmingState.ArmPartial;
                                 this.stopConnectionTimeoutTimer();
                                 return;
                             }
@@ -1495,10 +1495,10 @@ namespace ProgrammingTool
                                 }));
                             }
                             break;
-                        case TSystemArmingState.asDisarm:
+                        case TSystemArmingState.Disarmed:
                             if (m_ConnectionManager.disarm(!isVersionEqualOrNewer(c_VersionDisarmWithoutAck)))
                             {
-                                this.ArmingState = TSystemArmingState.asDisarm;
+                                this.ArmingState = TSystemArmingState.Disarmed;
                                 this.stopConnectionTimeoutTimer();
                                 return;
                             }
@@ -1828,8 +1828,8 @@ namespace ProgrammingTool
         {
             if (this.SystemConnectionStatus == ConnectionStatus.Disconnected)
             {
-                SystemType.set(SystemTypeSources.Panel, SystemTypes.GD48);
-                Charsets.setActiveLanguage(SystemTypeSources.Panel, string.Empty);
+                SystemType.set(SystemTypeSources.MediaGateway, SystemTypes.NotRelevant);
+                Charsets.setActiveLanguage(SystemTypeSources.MediaGateway, string.Empty);
             }
         }
     }

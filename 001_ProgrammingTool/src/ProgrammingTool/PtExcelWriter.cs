@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Globalization;
 using Microsoft.Office.Interop.Excel;
-using AlarmCommon;
 
 namespace ProgrammingTool {
 	internal class PtExcelWriter {
@@ -136,15 +135,15 @@ namespace ProgrammingTool {
 			} finally {
 				// Release COM objects
 				if (m_ExcelWorksheet != null) {
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ExcelWorksheet);
+					ReleaseComObject(m_ExcelWorksheet);
 				}
 				
 				if (m_ExcelWorkbooks != null) {
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ExcelWorkbooks);
+					ReleaseComObject(m_ExcelWorkbooks);
 				}
 
 				if (m_ExcelWorkbook != null) {
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ExcelWorkbook);
+					ReleaseComObject(m_ExcelWorkbook);
 				}
 
 				// The workbook is closed without saving and Excel is quit even after a failure, so
@@ -155,7 +154,7 @@ namespace ProgrammingTool {
 						m_ExcelApp.ActiveWorkbook.Close(false, false, false);
 					}
 					m_ExcelApp.Quit();
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ExcelApp);
+					ReleaseComObject(m_ExcelApp);
 				}
 			}
 
@@ -181,7 +180,7 @@ namespace ProgrammingTool {
 			range = m_ExcelWorksheet.get_Range("M9", "R30");
 			Clipboard.SetDataObject(Files.getSystemWithAccessoriesImage(), true);
 			m_ExcelWorksheet.Paste(range, Files.getSystemWithAccessoriesImage());
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		private void BlankCustomOperators() {
@@ -927,7 +926,7 @@ namespace ProgrammingTool {
 			// instead, so a short list never throws here. Example: "Yes,No" with position 1 gives
 			// "No", with position 3 gives "Yes".
 			range.Value2 = (a_PositionDefault < items.Length ? items[a_PositionDefault] : items[0]);
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		private void SetBorders(BorderType a_BType, BorderThickness a_BThickness, string a_CellFirst, string a_CellLast) {
@@ -963,7 +962,7 @@ namespace ProgrammingTool {
 			Range range = m_ExcelWorksheet.get_Range(a_CellFirst, a_CellLast); ;
 			range.Borders.LineStyle = XlLineStyle.xlContinuous;
 			range.Borders.Weight = a_Weight;
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		private void SetPerimeterBorders(string a_CellFirst, string a_CellLast, XlBorderWeight a_Weight) {
@@ -981,7 +980,7 @@ namespace ProgrammingTool {
 			range.Borders[XlBordersIndex.xlEdgeLeft].LineStyle = XlLineStyle.xlContinuous;
 			range.Borders[XlBordersIndex.xlEdgeLeft].Weight = a_Weight;
 
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		private void MergeCellsAndSetTitle(string a_CellFirst, string a_CellLast, string a_Value) {
@@ -1000,7 +999,7 @@ namespace ProgrammingTool {
 			range.Value2 = a_Value;
 			range.Font.Bold = a_Bold;
 			range.Font.Size = (a_BigFont ? m_FontSizeBig : m_FontSizeRegular);
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		private void SetCellValue(string a_Cell, string a_Value) {
@@ -1030,7 +1029,7 @@ namespace ProgrammingTool {
 			}
 			range.Font.Bold = a_Bold;
 			range.Font.Size = (a_BigFont ? m_FontSizeBig : m_FontSizeRegular);
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		private void SetCellsAlignment(string a_CellFirst, string a_CellLast, AlignDirection a_Direction, AlignType a_Align) {
@@ -1067,7 +1066,7 @@ namespace ProgrammingTool {
 					break;
 			}
 
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		/// <summary>
@@ -1089,7 +1088,7 @@ namespace ProgrammingTool {
 		private void AutoSizeColumns(string a_CellFirst, string a_CellLast) {
 			Range range = m_ExcelWorksheet.get_Range(a_CellFirst, a_CellLast);
 			range.Columns.AutoFit();
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(range);
 		}
 
 		private void SetPrintOptions() {
@@ -1099,7 +1098,7 @@ namespace ProgrammingTool {
 			pageSetup.Zoom = 50;
 			pageSetup.Orientation = XlPageOrientation.xlLandscape;
 			pageSetup.PaperSize = XlPaperSize.xlPaperA4;
-			Marshal.ReleaseComObject(pageSetup);
+			ReleaseComObject(pageSetup);
 		}
 
 		private void AddPageBreak(int a_BeforeRow) {
@@ -1107,8 +1106,16 @@ namespace ProgrammingTool {
 			// The break is inserted above row a_BeforeRow, so that row starts the new page.
 			HPageBreaks pagebreaks = m_ExcelWorksheet.HPageBreaks;
 			pagebreaks.Add(range);
-			Marshal.ReleaseComObject(pagebreaks);
-			Marshal.ReleaseComObject(range);
+			ReleaseComObject(pagebreaks);
+			ReleaseComObject(range);
+		}
+
+		// Marshal.ReleaseComObject throws for an object that is not a COM object, as are those of
+		// the Excel stand-in; such objects are left to the garbage collector.
+		private static void ReleaseComObject(object a_Object) {
+			if (Marshal.IsComObject(a_Object)) {
+				Marshal.ReleaseComObject(a_Object);
+			}
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace ProgrammingTool
             m_TableFont = new Font(m_bfTimes, 8);
             // Blue bold text marks every row and column label, including the colspan and rowspan
             // group headers, so labels stand apart from the 8pt values.
-            m_TableHeaderFont = new Font(m_bfTimes, 9, Font.BOLD, BaseColor.BLUE);
+            m_TableHeaderFont = new Font(m_bfTimes, 9, Font.BOLD, new BaseColor(0, 0, 255));
 
             // All tables are left-aligned so tables of different width percentages line up on the
             // left margin.
@@ -129,7 +129,9 @@ namespace ProgrammingTool
             a_pDoc.Add(MakeTitle(" "));
 
             // The Logo 
-            Image gif = Image.GetInstance(Files.getLogoBig(), BaseColor.WHITE);
+            MemoryStream logo = new MemoryStream();
+            Files.getLogoBig().Save(logo, System.Drawing.Imaging.ImageFormat.Png);
+            Image gif = Image.GetInstance(logo.ToArray());
             // ScalePercent(8f) draws the logo at 8% of its native size.
             gif.ScalePercent(8f);
             // The position is measured from the bottom-left corner. The image's lower-left corner

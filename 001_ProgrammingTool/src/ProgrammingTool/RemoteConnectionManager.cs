@@ -20,9 +20,9 @@ namespace ProgrammingTool
 		public RemoteConnectionManager(string a_AccessCode)
 		{
 			this.m_AccessCode = a_AccessCode;
-			// This is a named system mutex, so it is shared by every instance in every process on
-			// the machine that uses the same name, not only by this object.
-			this.m_SocketMutex = new Mutex(false, "Socket Mutex");
+			// One mutex per session: the Disconnected handling closes it while owned, and under Mono a
+			// named one would stay owned and block the next session.
+			this.m_SocketMutex = new Mutex(false);
 		}
 
 		public override void Connect ( bool usingWizard )

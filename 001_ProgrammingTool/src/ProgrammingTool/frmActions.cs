@@ -126,7 +126,7 @@ namespace ProgrammingTool
             // nothing.
             if (m_ProgrammingToolManager.getRemoteDisarmApproval())
             {
-                setArmingState(TSystemArmingState.SystemArmingState_Disarmed, Strings.Get(Name, "Disarming_Please_wait"));
+                setArmingState(TSystemArmingState.Disarmed, Strings.Get(Name, "Disarming_Please_wait"));
                 PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Set Disarm state");
             }
 
@@ -140,7 +140,7 @@ namespace ProgrammingTool
             // Same approval rule as Disarm, using the arm approval.
             if (m_ProgrammingToolManager.getRemoteArmApproval())
             {
-                setArmingState(TSystemArmingState.SystemArmingState_Away, Strings.Get(Name, "Arming_Please_wait"));
+                setArmingState(TSystemArmingState.ArmAway, Strings.Get(Name, "Arming_Please_wait"));
                 PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Set Arm Away state");
             }
 
@@ -154,7 +154,7 @@ namespace ProgrammingTool
         {
             if (m_ProgrammingToolManager.getRemoteArmApproval())
             {
-                setArmingState(TSystemArmingState.SystemArmingState_Home, Strings.Get(Name, "Arming_Home_Please_wait"));
+                setArmingState(TSystemArmingState.ArmHome, Strings.Get(Name, "Arming_Home_Please_wait"));
                 PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Set Arm Home state");
             }
 
@@ -168,7 +168,7 @@ namespace ProgrammingTool
         {
             if (m_ProgrammingToolManager.getRemoteArmApproval())
             {
-                setArmingState(TSystemArmingState.SystemArmingState_Partial, Strings.Get(Name, "Arming_Partial_Please_wait"));
+                setArmingState(TSystemArmingState.ArmPartial, Strings.Get(Name, "Arming_Partial_Please_wait"));
                 PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Set Arm Partial state");
             }
 
@@ -199,27 +199,27 @@ namespace ProgrammingTool
             // states are shown in red and disarmed in green.
             switch (armingState)
             {
-                case TSystemArmingState.SystemArmingState_Undefined:
+                case TSystemArmingState.Unknown:
                     lblSystemStatus.Text = Strings.Get(Name, "Unknown").ToUpper();
                     lblSystemStatus.BackColor = System.Drawing.Color.LightGray;
                     break;
 
-                case TSystemArmingState.SystemArmingState_Away:
+                case TSystemArmingState.ArmAway:
                     lblSystemStatus.Text = Strings.Get("Miscellaneous", "Away").ToUpper();
                     lblSystemStatus.BackColor = System.Drawing.Color.Red;
                     break;
 
-                case TSystemArmingState.SystemArmingState_Home:
+                case TSystemArmingState.ArmHome:
                     lblSystemStatus.Text = Strings.Get("Miscellaneous", "Home").ToUpper();
                     lblSystemStatus.BackColor = System.Drawing.Color.Red;
                     break;
 
-                case TSystemArmingState.SystemArmingState_Partial:
+                case TSystemArmingState.ArmPartial:
                     lblSystemStatus.Text = Strings.Get("Miscellaneous", "Partial").ToUpper();
                     lblSystemStatus.BackColor = System.Drawing.Color.Red;
                     break;
 
-                case TSystemArmingState.SystemArmingState_Disarmed:
+                case TSystemArmingState.Disarmed:
                     lblSystemStatus.Text = Strings.Get(Name, "Disarmed").ToUpper();
                     lblSystemStatus.BackColor = System.Drawing.Color.LawnGreen;
                     break;

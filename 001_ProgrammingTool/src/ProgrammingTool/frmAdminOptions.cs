@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
-using ProgrammingTool.Utilities;
 
 namespace ProgrammingTool
 {
@@ -320,7 +319,7 @@ namespace ProgrammingTool
             this.tbPort.Size = new System.Drawing.Size(61, 20);
             this.tbPort.TabIndex = 3;
             this.tbPort.ValueCheck = true;
-            this.tbPort.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.tbPort.valueDescription = ProgrammingTool.ValueDescription.None;
             this.tbPort.ValueMaximum = 65535;
             this.tbPort.ValueMinimum = 0;
             this.tbPort.ValueName = null;

@@ -150,7 +150,7 @@ namespace ProgrammingTool
             this.mtDataTextBox1.Size = new System.Drawing.Size(107, 20);
             this.mtDataTextBox1.TabIndex = 1;
             this.mtDataTextBox1.ValueCheck = false;
-            this.mtDataTextBox1.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox1.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox1.ValueMaximum = 255;
             this.mtDataTextBox1.ValueMinimum = 0;
             this.mtDataTextBox1.ValueName = "AccountID";
@@ -203,7 +203,7 @@ namespace ProgrammingTool
             this.tbRetriesCount.Size = new System.Drawing.Size(61, 20);
             this.tbRetriesCount.TabIndex = 9;
             this.tbRetriesCount.ValueCheck = true;
-            this.tbRetriesCount.valueDescription = ProgrammingTool.Controls.ValueDescription.Minutes;
+            this.tbRetriesCount.valueDescription = ProgrammingTool.ValueDescription.Minutes;
             this.tbRetriesCount.ValueMaximum = 30;
             this.tbRetriesCount.ValueMinimum = 6;
             this.tbRetriesCount.ValueName = "CmsRetriesCount";
@@ -242,7 +242,7 @@ namespace ProgrammingTool
             this.tbRetriesDelay.Size = new System.Drawing.Size(61, 20);
             this.tbRetriesDelay.TabIndex = 9;
             this.tbRetriesDelay.ValueCheck = true;
-            this.tbRetriesDelay.valueDescription = ProgrammingTool.Controls.ValueDescription.Seconds;
+            this.tbRetriesDelay.valueDescription = ProgrammingTool.ValueDescription.Seconds;
             this.tbRetriesDelay.ValueMaximum = 60;
             this.tbRetriesDelay.ValueMinimum = 15;
             this.tbRetriesDelay.ValueName = "CmsRetriesDelay";
@@ -316,9 +316,9 @@ namespace ProgrammingTool
             this.cbCms2KeepSessionOpen.ValueName = "";
             this.cbCms2KeepSessionOpen.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             this.cbCms2KeepSessionOpen.CheckedChanged += new System.EventHandler(this.cbCms2KeepSessionOpen_CheckedChanged);
             // 
             // lblCms2Backup
@@ -419,7 +419,7 @@ namespace ProgrammingTool
             this.mtDataTextBox9.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox9.TabIndex = 9;
             this.mtDataTextBox9.ValueCheck = true;
-            this.mtDataTextBox9.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox9.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox9.ValueMaximum = 65535;
             this.mtDataTextBox9.ValueMinimum = 0;
             this.mtDataTextBox9.ValueName = "Cms2GprsPort";
@@ -438,7 +438,7 @@ namespace ProgrammingTool
             this.mtDataTextBox5.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox5.TabIndex = 5;
             this.mtDataTextBox5.ValueCheck = false;
-            this.mtDataTextBox5.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox5.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox5.ValueMaximum = 255;
             this.mtDataTextBox5.ValueMinimum = 0;
             this.mtDataTextBox5.ValueName = "Cms2Email";
@@ -457,7 +457,7 @@ namespace ProgrammingTool
             this.mtDataTextBox8.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox8.TabIndex = 7;
             this.mtDataTextBox8.ValueCheck = false;
-            this.mtDataTextBox8.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox8.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox8.ValueMaximum = 65535;
             this.mtDataTextBox8.ValueMinimum = 0;
             this.mtDataTextBox8.ValueName = "Cms2GprsIp";
@@ -476,7 +476,7 @@ namespace ProgrammingTool
             this.mtDataTextBox4.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox4.TabIndex = 3;
             this.mtDataTextBox4.ValueCheck = false;
-            this.mtDataTextBox4.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox4.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox4.ValueMaximum = 255;
             this.mtDataTextBox4.ValueMinimum = 0;
             this.mtDataTextBox4.ValueName = "Cms2Mobile";
@@ -601,9 +601,9 @@ namespace ProgrammingTool
             this.cbCms1KeepSessionOpen.ValueName = "";
             this.cbCms1KeepSessionOpen.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             this.cbCms1KeepSessionOpen.CheckedChanged += new System.EventHandler(this.cbCms1KeepSessionOpen_CheckedChanged);
             // 
             // mtDataCmbCms1PeriodicTest
@@ -662,7 +662,7 @@ namespace ProgrammingTool
             this.mtDataTextBox7.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox7.TabIndex = 9;
             this.mtDataTextBox7.ValueCheck = true;
-            this.mtDataTextBox7.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox7.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox7.ValueMaximum = 65535;
             this.mtDataTextBox7.ValueMinimum = 0;
             this.mtDataTextBox7.ValueName = "Cms1GprsPort";
@@ -681,7 +681,7 @@ namespace ProgrammingTool
             this.mtDataTextBox6.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox6.TabIndex = 7;
             this.mtDataTextBox6.ValueCheck = false;
-            this.mtDataTextBox6.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox6.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox6.ValueMaximum = 65535;
             this.mtDataTextBox6.ValueMinimum = 0;
             this.mtDataTextBox6.ValueName = "Cms1GprsIp";
@@ -700,7 +700,7 @@ namespace ProgrammingTool
             this.mtDataTextBox3.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox3.TabIndex = 5;
             this.mtDataTextBox3.ValueCheck = false;
-            this.mtDataTextBox3.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox3.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox3.ValueMaximum = 255;
             this.mtDataTextBox3.ValueMinimum = 0;
             this.mtDataTextBox3.ValueName = "Cms1Email";
@@ -719,7 +719,7 @@ namespace ProgrammingTool
             this.mtDataTextBox2.Size = new System.Drawing.Size(150, 20);
             this.mtDataTextBox2.TabIndex = 3;
             this.mtDataTextBox2.ValueCheck = false;
-            this.mtDataTextBox2.valueDescription = ProgrammingTool.Controls.ValueDescription.None;
+            this.mtDataTextBox2.valueDescription = ProgrammingTool.ValueDescription.None;
             this.mtDataTextBox2.ValueMaximum = 255;
             this.mtDataTextBox2.ValueMinimum = 0;
             this.mtDataTextBox2.ValueName = "Cms1Mobile";
@@ -836,9 +836,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox12.ValueName = "CmsVideoEventsEnabled";
             this.mtDataCheckBox12.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // groupBox11
             // 
@@ -862,9 +862,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox3.ValueName = "CmsArmDisarmReportEnabled";
             this.mtDataCheckBox3.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // groupBox15
             // 
@@ -889,9 +889,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox9.ValueName = "CmsFireAlarmRestoreEnabled";
             this.mtDataCheckBox9.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox8
             // 
@@ -905,9 +905,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox8.ValueName = "CmsFireAlarmReportEnabled";
             this.mtDataCheckBox8.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // groupBox12
             // 
@@ -932,9 +932,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox7.ValueName = "CmsServiceRestoreEnabled";
             this.mtDataCheckBox7.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox6
             // 
@@ -948,9 +948,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox6.ValueName = "CmsServiceReportEnabled";
             this.mtDataCheckBox6.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // groupBox13
             // 
@@ -975,9 +975,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox5.ValueName = "CmsMedicalRestoreEnabled";
             this.mtDataCheckBox5.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox4
             // 
@@ -991,9 +991,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox4.ValueName = "CmdMedicalReportEnabled";
             this.mtDataCheckBox4.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // groupBox14
             // 
@@ -1018,9 +1018,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox11.ValueName = "CmsPowerRestoreEnabled";
             this.mtDataCheckBox11.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox10
             // 
@@ -1034,9 +1034,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox10.ValueName = "CmsPowerReportEnabled";
             this.mtDataCheckBox10.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // groupBox16
             // 
@@ -1061,9 +1061,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox2.ValueName = "CmsBurglaryAlarmRestoreEnabled";
             this.mtDataCheckBox2.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox1
             // 
@@ -1077,9 +1077,9 @@ namespace ProgrammingTool
             this.mtDataCheckBox1.ValueName = "CmsBurglaryAlarmReportEnabled";
             this.mtDataCheckBox1.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
         default(VersionPlugIn.SysVerForControlsVisibility),
-        VersionPlugIn.SysVerForControlsVisibility.Desktop1_6_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_1_20_x,
-        VersionPlugIn.SysVerForControlsVisibility.Premium_2_X_X};
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // frmCmsContacts
             // 

@@ -173,7 +173,7 @@ namespace ProgrammingTool
             // validation. Invalid text leaves the last valid value stored.
             Controls.MtDataTextBox cur_val = (Controls.MtDataTextBox)sender;
 
-            if (cur_val.validate() == ProgrammingToolManager.ValidationResult.Valid)
+            if (cur_val.validate() == ProgrammingTool.Controls.MtValidation.Passed)
                 cur_val.writeData(m_ProgrammingToolManager.ProgrammingDataSet);
   
         }

@@ -794,8 +794,8 @@ namespace ProgrammingTool
             this.gbSimMode.TabStop = false;
             this.gbSimMode.Text = "[SIM mode]";
             this.gbSimMode.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-                VersionPlugIn.SysVerForControlsVisibility.Ver3,
-                VersionPlugIn.SysVerForControlsVisibility.Ver4};
+                VersionPlugIn.SysVerForControlsVisibility.v020900,
+                VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cmbSimMode
             // 
@@ -820,8 +820,8 @@ namespace ProgrammingTool
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "[SIM2 (Main)]";
             this.groupBox2.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-                VersionPlugIn.SysVerForControlsVisibility.Ver3,
-                VersionPlugIn.SysVerForControlsVisibility.Ver4};
+                VersionPlugIn.SysVerForControlsVisibility.v020900,
+                VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // gbSim2Options
             // 

@@ -364,7 +364,7 @@ namespace ProgrammingTool
             this.cbWap2.ValueName = "OprsWap2_1";
             this.cbWap2.Visible = true;
             this.cbWap2.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.SYSVER_0, VersionPlugIn.SysVerForControlsVisibility.SYSVER_1, VersionPlugIn.SysVerForControlsVisibility.SYSVER_3};
+        VersionPlugIn.SysVerForControlsVisibility.v020800, VersionPlugIn.SysVerForControlsVisibility.v020842, VersionPlugIn.SysVerForControlsVisibility.v020907};
             this.cbWap2.CheckedChanged += new System.EventHandler(this.cbWap2_CheckedChanged);
             // 
             // tbMmsPort
@@ -550,7 +550,7 @@ namespace ProgrammingTool
             this.cbSecured.UseVisualStyleBackColor = true;
             this.cbSecured.ValueName = "OprsSecuredNetwork_1";
             this.cbSecured.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.SYSVER_0, VersionPlugIn.SysVerForControlsVisibility.SYSVER_1, VersionPlugIn.SysVerForControlsVisibility.SYSVER_2, VersionPlugIn.SysVerForControlsVisibility.SYSVER_3};
+        VersionPlugIn.SysVerForControlsVisibility.v020800, VersionPlugIn.SysVerForControlsVisibility.v020842, VersionPlugIn.SysVerForControlsVisibility.v020900, VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // lblOperName
             // 
@@ -762,7 +762,7 @@ namespace ProgrammingTool
             // unchecked.
             ValidateChildren( ValidationConstraints.Enabled );
 
-            if ( ValidateValues() == ValidateAnswer.NoErrors )
+            if ( ValidateValues() == MtValidation.Passed )
             {
                 return true;
             }

@@ -40,6 +40,9 @@ namespace ProgrammingTool
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveAsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toPdfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toExcelTemplateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toExcelFullToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -394,11 +397,35 @@ namespace ProgrammingTool
             // 
             // exportToolStripMenuItem
             // 
+            this.exportToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toPdfToolStripMenuItem,
+            this.toExcelTemplateToolStripMenuItem,
+            this.toExcelFullToolStripMenuItem});
             this.exportToolStripMenuItem.Name = "exportToolStripMenuItem";
             this.exportToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
-            this.exportToolStripMenuItem.Text = "[Export to PDF]";
+            this.exportToolStripMenuItem.Text = "Export";
             this.exportToolStripMenuItem.Visible = false;
-            this.exportToolStripMenuItem.Click += new System.EventHandler(this.toPdfToolStripMenuItem_Click);
+            // 
+            // toPdfToolStripMenuItem
+            // 
+            this.toPdfToolStripMenuItem.Name = "toPdfToolStripMenuItem";
+            this.toPdfToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.toPdfToolStripMenuItem.Text = "PDF";
+            this.toPdfToolStripMenuItem.Click += new System.EventHandler(this.toPdfToolStripMenuItem_Click);
+            // 
+            // toExcelTemplateToolStripMenuItem
+            // 
+            this.toExcelTemplateToolStripMenuItem.Name = "toExcelTemplateToolStripMenuItem";
+            this.toExcelTemplateToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.toExcelTemplateToolStripMenuItem.Text = "Excel Template";
+            this.toExcelTemplateToolStripMenuItem.Click += new System.EventHandler(this.toPdfToolStripMenuItem_Click);
+            // 
+            // toExcelFullToolStripMenuItem
+            // 
+            this.toExcelFullToolStripMenuItem.Name = "toExcelFullToolStripMenuItem";
+            this.toExcelFullToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.toExcelFullToolStripMenuItem.Text = "Excel with Values";
+            this.toExcelFullToolStripMenuItem.Click += new System.EventHandler(this.toPdfToolStripMenuItem_Click);
             // 
             // closeToolStripMenuItem
             // 
@@ -951,6 +978,9 @@ namespace ProgrammingTool
         private System.Windows.Forms.ToolStripMenuItem systemTypeToolStripMenuItem;
         private System.Windows.Forms.RadioButton btnStatusTab;
         private System.Windows.Forms.ToolStripMenuItem exportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toPdfToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toExcelTemplateToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toExcelFullToolStripMenuItem;
         private System.Windows.Forms.SaveFileDialog saveFileExportDialog;
         private System.Windows.Forms.ToolStripStatusLabel tslSystemType;
         private System.Windows.Forms.ToolStripStatusLabel tstSystemType;

@@ -68,6 +68,9 @@ namespace ProgrammingTool
             saveToolStripMenuItem.Text = Strings.Get("Miscellaneous", "Save");
             saveAsToolStripMenuItem.Text = Strings.Get("Miscellaneous", "Save_As") + "...";
             exportToolStripMenuItem.Text = Strings.Get(this.Name, "Export");
+            toPdfToolStripMenuItem.Text = Strings.Get(this.Name, "Export_PDF");
+            toExcelTemplateToolStripMenuItem.Text = Strings.Get(this.Name, "Export_Excel_Template");
+            toExcelFullToolStripMenuItem.Text = Strings.Get(this.Name, "Export_Excel_Full");
             closeToolStripMenuItem.Text = Strings.Get("Miscellaneous", "Close");
             exitToolStripMenuItem.Text = Strings.Get(this.Name, "Exit");
             editToolStripMenuItem.Text = Strings.Get(this.Name, "Connection");
@@ -180,7 +183,7 @@ namespace ProgrammingTool
             // The initial language is set before subscribing, so that change never reaches
             // Charsets_LanguageChanged. The handler is instead called directly once m_GeneralTab
             // exists.
-            Charsets.setActiveLanguage(SystemTypeSources.User, l_AppConfig.ActiveLanguage);
+            Charsets.setActiveLanguage(SystemTypeSources.ConfigFile, l_AppConfig.ActiveLanguage);
             Charsets.LanguageChanged += new Charsets.LanguageChangedHandler(Charsets_LanguageChanged);
 
             // The tab forms are built after the manager's events are wired. The handlers and the
@@ -434,7 +437,7 @@ namespace ProgrammingTool
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This is the same reset as New, without the system type dialog.
-            SystemType.set(SystemTypeSources.Configuration, SystemTypes.Unknown);
+            SystemType.set(SystemTypeSources.ConfigFile, SystemTypes.NotRelevant);
             m_ProgrammingToolManager.ResetMgwTypeLanguageIfDisconnected();
             
             ClearDatasetWhileConnected();
@@ -453,7 +456,7 @@ namespace ProgrammingTool
             {
                 selectSystemType();
             }
-            SystemType.set(SystemTypeSources.Configuration, SystemTypes.Unknown);
+            SystemType.set(SystemTypeSources.ConfigFile, SystemTypes.NotRelevant);
             m_ProgrammingToolManager.ResetMgwTypeLanguageIfDisconnected();
             
             ClearDatasetWhileConnected();
@@ -1096,7 +1099,7 @@ namespace ProgrammingTool
                 // Data is cleared only when the type did not come from a configuration file. While
                 // connected, the general values that ClearDatasetWhileConnected keeps survive the
                 // clear.
-                if (a_clearData && SystemType.getActiveSource() != SystemTypeSources.Configuration)
+                if (a_clearData && SystemType.getActiveSource() != SystemTypeSources.ConfigFile)
                 {
                     if (m_ProgrammingToolManager.SystemConnectionStatus != ProgrammingToolManager.ConnectionStatus.Disconnected)
                     {
@@ -1162,7 +1165,7 @@ namespace ProgrammingTool
                     return Properties.Resources.GUI_AlarmView;
                 case SystemTypes.Guardian:
                     return Properties.Resources.GUI_Guardian;
-                case SystemTypes.VVB:
+                case SystemTypes.AVR:
                     return Properties.Resources.GUI_VVB;
                 default:
                     return Properties.Resources.GUI_AlarmView;
@@ -1215,9 +1218,11 @@ namespace ProgrammingTool
         private void toPdfToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            // This replaces the designer's Excel filter and extension with the PDF ones and
-            // proposes a file name from the manager.
-            setExportDialogOptions(ref saveFileExportDialog, ExportTo.PDF);
+            // The PDF item and the two Excel items (template and full) share this handler.
+            ExportTo l_ExportTo = (sender == toPdfToolStripMenuItem ? ExportTo.PDF : ExportTo.Excel);
+            // This sets the filter and extension of the chosen destination and proposes a file
+            // name from the manager.
+            setExportDialogOptions(ref saveFileExportDialog, l_ExportTo);
 
             DialogResult result = saveFileExportDialog.ShowDialog();
 
@@ -1225,17 +1230,24 @@ namespace ProgrammingTool
             {
                 string l_FileName = saveFileExportDialog.FileName;
 
-                new PtExcelWriter();
-
                 bool succeeded = true;
 
                 // Any exception from the writer counts as a failed export.
                 try
                 {
-                    // Generate local PDF file
-                    PtPdfWriter l_PtPdfWriter = new PtPdfWriter(m_ProgrammingToolManager);
-                    l_PtPdfWriter.ExportConfiguration(l_FileName, m_ProgrammingToolManager);
-
+                    // The Excel writer reports a failure by its result instead.
+                    if (l_ExportTo == ExportTo.Excel)
+                    {
+                        PtExcelWriter l_PtExcelWriter = new PtExcelWriter();
+                        succeeded = (sender == toExcelFullToolStripMenuItem ? l_PtExcelWriter.ExportConfigurationFull(l_FileName, m_ProgrammingToolManager)
+                            : l_PtExcelWriter.ExportConfigurationTemplate(l_FileName, m_ProgrammingToolManager));
+                    }
+                    else
+                    {
+                        // Generate local PDF file
+                        PtPdfWriter l_PtPdfWriter = new PtPdfWriter(m_ProgrammingToolManager);
+                        l_PtPdfWriter.ExportConfiguration(l_FileName, m_ProgrammingToolManager);
+                    }
                 }
                 catch
                 {
@@ -1245,12 +1257,12 @@ namespace ProgrammingTool
                 if (succeeded)
                 {
                     PtMessageBox.Show(this, Strings.Get(this.Name, "Export_Succeeded"), string.Empty, enumMessageIcon.Success, enumMessageButton.OK);
-                    PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Export to PDF succeeded");
+                    PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Export to " + l_ExportTo + " succeeded");
                 }
                 else
                 {
                     PtMessageBox.Show(this, Strings.Get(this.Name, "Export_Failed"), Strings.Get("Miscellaneous", "Error"), enumMessageIcon.Error, enumMessageButton.OK);
-                    PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Export to PDF failed");
+                    PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Export to " + l_ExportTo + " failed");
                 }
             }
             // The cursor is restored also when the dialog is cancelled.

@@ -175,8 +175,8 @@ namespace ProgrammingTool
             this.gbUser6.TabStop = false;
             this.gbUser6.Text = "User 6";
             this.gbUser6.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser6RemoteLookIn
             // 
@@ -189,8 +189,8 @@ namespace ProgrammingTool
             this.cbUser6RemoteLookIn.UseVisualStyleBackColor = true;
             this.cbUser6RemoteLookIn.ValueName = "User6RemoteLookInEnabled";
             this.cbUser6RemoteLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser6RemoteCommands
             // 
@@ -203,8 +203,8 @@ namespace ProgrammingTool
             this.cbUser6RemoteCommands.UseVisualStyleBackColor = true;
             this.cbUser6RemoteCommands.ValueName = "User6RemoteCmdsEnabled";
             this.cbUser6RemoteCommands.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser6Password
             // 
@@ -280,8 +280,8 @@ namespace ProgrammingTool
             this.gbUser5.TabStop = false;
             this.gbUser5.Text = "User 5";
             this.gbUser5.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser5RemoteLookIn
             // 
@@ -294,8 +294,8 @@ namespace ProgrammingTool
             this.cbUser5RemoteLookIn.UseVisualStyleBackColor = true;
             this.cbUser5RemoteLookIn.ValueName = "User5RemoteLookInEnabled";
             this.cbUser5RemoteLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser5RemoteCommands
             // 
@@ -308,8 +308,8 @@ namespace ProgrammingTool
             this.cbUser5RemoteCommands.UseVisualStyleBackColor = true;
             this.cbUser5RemoteCommands.ValueName = "User5RemoteCmdsEnabled";
             this.cbUser5RemoteCommands.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser5Password
             // 
@@ -396,8 +396,8 @@ namespace ProgrammingTool
             this.cbUser4RemoteLookIn.UseVisualStyleBackColor = true;
             this.cbUser4RemoteLookIn.ValueName = "User4RemoteLookInEnabled";
             this.cbUser4RemoteLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser4RemoteCommands
             // 
@@ -410,8 +410,8 @@ namespace ProgrammingTool
             this.cbUser4RemoteCommands.UseVisualStyleBackColor = true;
             this.cbUser4RemoteCommands.ValueName = "User4RemoteCmdsEnabled";
             this.cbUser4RemoteCommands.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser4Password
             // 
@@ -498,8 +498,8 @@ namespace ProgrammingTool
             this.cbUser3RemoteLookIn.UseVisualStyleBackColor = true;
             this.cbUser3RemoteLookIn.ValueName = "User3RemoteLookInEnabled";
             this.cbUser3RemoteLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser3RemoteCommands
             // 
@@ -512,8 +512,8 @@ namespace ProgrammingTool
             this.cbUser3RemoteCommands.UseVisualStyleBackColor = true;
             this.cbUser3RemoteCommands.ValueName = "User3RemoteCmdsEnabled";
             this.cbUser3RemoteCommands.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser3Password
             // 
@@ -600,8 +600,8 @@ namespace ProgrammingTool
             this.cbUser2RemoteLookIn.UseVisualStyleBackColor = true;
             this.cbUser2RemoteLookIn.ValueName = "User2RemoteLookInEnabled";
             this.cbUser2RemoteLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser2RemoteCommands
             // 
@@ -614,8 +614,8 @@ namespace ProgrammingTool
             this.cbUser2RemoteCommands.UseVisualStyleBackColor = true;
             this.cbUser2RemoteCommands.ValueName = "User2RemoteCmdsEnabled";
             this.cbUser2RemoteCommands.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser2Password
             // 
@@ -702,8 +702,8 @@ namespace ProgrammingTool
             this.cbUser1RemoteLookIn.UseVisualStyleBackColor = true;
             this.cbUser1RemoteLookIn.ValueName = "User1RemoteLookInEnabled";
             this.cbUser1RemoteLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser1RemoteCommands
             // 
@@ -716,8 +716,8 @@ namespace ProgrammingTool
             this.cbUser1RemoteCommands.UseVisualStyleBackColor = true;
             this.cbUser1RemoteCommands.ValueName = "User1RemoteCmdsEnabled";
             this.cbUser1RemoteCommands.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser1Password
             // 
@@ -908,10 +908,10 @@ namespace ProgrammingTool
             this.mtDataCb24LimitedEnabled.ValueName = "24HLimitedCodeEnabled";
             this.mtDataCb24LimitedEnabled.Visible = false;
             this.mtDataCb24LimitedEnabled.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version1,
-        VersionPlugIn.SysVerForControlsVisibility.Version2,
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label9
             // 
@@ -977,10 +977,10 @@ namespace ProgrammingTool
             this.mtDataCbDuressCodeEnabled.ValueName = "DuressCodeEnabled";
             this.mtDataCbDuressCodeEnabled.Visible = false;
             this.mtDataCbDuressCodeEnabled.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Version1,
-        VersionPlugIn.SysVerForControlsVisibility.Version2,
-        VersionPlugIn.SysVerForControlsVisibility.Version3,
-        VersionPlugIn.SysVerForControlsVisibility.Version4};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label10
             // 

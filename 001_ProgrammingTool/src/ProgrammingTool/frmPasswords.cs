@@ -122,12 +122,12 @@ namespace ProgrammingTool
         {
             this.lblPasswordFormat.Text = Strings.Get(this.Name, "Digit_Passwords_Numeric_Values_2");
 
-            tbUser1Password.valueType = Controls.ValueType.PasswordExtended;
-            tbUser2Password.valueType = Controls.ValueType.PasswordExtended;
-            tbUser3Password.valueType = Controls.ValueType.PasswordExtended;
-            tbUser4Password.valueType = Controls.ValueType.PasswordExtended;
-            tbUser5Password.valueType = Controls.ValueType.PasswordExtended;
-            tbUser6Password.valueType = Controls.ValueType.PasswordExtended;
+            tbUser1Password.valueType = ProgrammingTool.Controls.ValueType.PasswordExtended;
+            tbUser2Password.valueType = ProgrammingTool.Controls.ValueType.PasswordExtended;
+            tbUser3Password.valueType = ProgrammingTool.Controls.ValueType.PasswordExtended;
+            tbUser4Password.valueType = ProgrammingTool.Controls.ValueType.PasswordExtended;
+            tbUser5Password.valueType = ProgrammingTool.Controls.ValueType.PasswordExtended;
+            tbUser6Password.valueType = ProgrammingTool.Controls.ValueType.PasswordExtended;
 
             tbUser1Password.setMaxLength(4);
             tbUser2Password.setMaxLength(4);
@@ -150,12 +150,12 @@ namespace ProgrammingTool
         {
             this.lblPasswordFormat.Text = Strings.Get(this.Name, "Digit_Passwords_Numeric_Values");
 
-            tbUser1Password.valueType = Controls.ValueType.Password;
-            tbUser2Password.valueType = Controls.ValueType.Password;
-            tbUser3Password.valueType = Controls.ValueType.Password;
-            tbUser4Password.valueType = Controls.ValueType.Password;
-            tbUser5Password.valueType = Controls.ValueType.Password;
-            tbUser6Password.valueType = Controls.ValueType.Password;
+            tbUser1Password.valueType = ProgrammingTool.Controls.ValueType.Password;
+            tbUser2Password.valueType = ProgrammingTool.Controls.ValueType.Password;
+            tbUser3Password.valueType = ProgrammingTool.Controls.ValueType.Password;
+            tbUser4Password.valueType = ProgrammingTool.Controls.ValueType.Password;
+            tbUser5Password.valueType = ProgrammingTool.Controls.ValueType.Password;
+            tbUser6Password.valueType = ProgrammingTool.Controls.ValueType.Password;
 
             tbUser1Password.setMaxLength(8);
             tbUser2Password.setMaxLength(8);

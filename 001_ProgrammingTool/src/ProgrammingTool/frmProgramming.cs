@@ -7,9 +7,6 @@ using VersionPlugIn;
 using System.Threading;
 
 using ProgrammingTool.Controls;
-using VersionPlugIn.Constants;
-using VersionPlugIn.Constants.System;
-using VersionPlugIn.Constants.WirelessRepeater;
 
 namespace ProgrammingTool
 {
@@ -319,22 +316,22 @@ namespace ProgrammingTool
             MtValidation validation = m_CommunicationTab.isCustomValuesValid();
 
             validation |= checkAllTabs();
-            if ((validation & MtValidation.LanguageFail) > 0)
+            if ((validation & MtValidation.Failed_Text) > 0)
             {
                 PtMessageBox.Show(this, Strings.Get(this.Name, "Language_Error"), string.Empty, enumMessageIcon.Warning);
             }
 
-            if ((validation & MtValidation.EmptyCustomFail) > 0)
+            if ((validation & MtValidation.Failed_CustomOper) > 0)
             {
                 PtMessageBox.Show(this, Strings.Get("frmCommunication", "Custom_Empty_Confirmation"), string.Empty, enumMessageIcon.Warning);
             }
 
-            if ((validation & MtValidation.IdInBoundsFail) > 0)
+            if ((validation & MtValidation.Failed_ID_Lock) > 0)
             {
                 PtMessageBox.Show(this, Strings.Get(this.Name, "Id_Not_In_Bounds"), string.Empty, enumMessageIcon.Warning);
             }
 
-            if ((validation & MtValidation.PasswordFail) > 0)
+            if ((validation & MtValidation.Failed_Password) > 0)
             {
                 PtMessageBox.Show(this, Strings.Get(this.Name, "Password_Error"), string.Empty, enumMessageIcon.Warning);
             }
@@ -459,7 +456,7 @@ namespace ProgrammingTool
                             // RemainingTime is in seconds and each poll sleeps 500 ms, so the
                             // count is two polls per second. For example, 30 seconds left gives 60
                             // polls. The loop ends early on a remote connection (success) or on
-                            // NoConnection (failure); if neither is reached in time, success stays
+                            // Disconnected (failure); if neither is reached in time, success stays
                             // false and the failure path below disconnects.
                             int count = 2 * actionExe.RemainingTime;
                             while (count-- > 0)
@@ -470,7 +467,7 @@ namespace ProgrammingTool
                                     success = true;
                                     break;
                                 }
-                                else if (m_ProgrammingToolManager.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.NoConnection)
+                                else if (m_ProgrammingToolManager.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected)
                                 {
                                     break;
                                 }
@@ -658,16 +655,8 @@ namespace ProgrammingTool
             loadGUI(GuiXml, ElemPath + "/" + m_CommunicationTab.Name, m_CommunicationTab);
             loadGUI(GuiXml, ElemPath + "/" + m_SystemOptionsTab.Name, m_SystemOptionsTab);
 
-            // The starting tab depends on the system type; setting Checked triggers setFormState
-            // to embed that tab.
-            if (SystemType.getActive() == SystemTypes.SiennaNvsPanel)
-            {
-                btnVideoZonesTab.Checked = true;
-            }
-            else
-            {
-                btnZonesTab.Checked = true;
-            }
+            // Setting Checked triggers setFormState to embed the starting tab.
+            btnZonesTab.Checked = true;
         }
 
         public void loadVersionDrivenGui(SysVerForControlsVisibility a_Ver)

@@ -2837,8 +2837,8 @@ namespace ProgrammingTool
             this.lblSystemSimMode.TabIndex = 38;
             this.lblSystemSimMode.Text = "[SIM Mode:]";
             this.lblSystemSimMode.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Storm,
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Pro3_V034};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pbSystemSimMode
             // 
@@ -2851,8 +2851,8 @@ namespace ProgrammingTool
             this.pbSystemSimMode.TabIndex = 37;
             this.pbSystemSimMode.TabStop = false;
             this.pbSystemSimMode.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Storm,
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Pro3_V034};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // lblSystemSim2Status
             // 
@@ -2863,8 +2863,8 @@ namespace ProgrammingTool
             this.lblSystemSim2Status.TabIndex = 38;
             this.lblSystemSim2Status.Text = "[SIM 2 Status:]";
             this.lblSystemSim2Status.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Storm,
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Pro3_V034};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // lblSystemSim1Status
             // 
@@ -2875,8 +2875,8 @@ namespace ProgrammingTool
             this.lblSystemSim1Status.TabIndex = 38;
             this.lblSystemSim1Status.Text = "[SIM 1 Status:]";
             this.lblSystemSim1Status.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Storm,
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Pro3_V034};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pbSystemSim2Status
             // 
@@ -2888,8 +2888,8 @@ namespace ProgrammingTool
             this.pbSystemSim2Status.TabIndex = 2;
             this.pbSystemSim2Status.TabStop = false;
             this.pbSystemSim2Status.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Storm,
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Pro3_V034};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pbSystemActiveSim
             // 
@@ -2919,8 +2919,8 @@ namespace ProgrammingTool
             this.pbSystemSim1Status.TabIndex = 2;
             this.pbSystemSim1Status.TabStop = false;
             this.pbSystemSim1Status.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Storm,
-        VersionPlugIn.SysVerForControlsVisibility.VERSION_Pro3_V034};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // gbSystemStatus
             // 

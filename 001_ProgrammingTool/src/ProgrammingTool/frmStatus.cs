@@ -109,7 +109,7 @@ namespace ProgrammingTool
 
             // In single SIM mode the SIM 2 picture and label are hidden, so SIM 2 status is shown
             // only in dual mode.
-            if (a_SimMode == TSimMode.SIM_MODE_SINGLE)
+            if (a_SimMode == TSimMode.SingleSim)
             {
                 pbSystemSim2Status.Visible = lblSystemSim2Status.Visible = false;
             }
@@ -127,19 +127,19 @@ namespace ProgrammingTool
 
             switch (a_SimStatus)
             {
-                case TSimStatus.SIM_STATUS_OK:
+                case TSimStatus.OK:
                     bitmap = Properties.Resources.sim_OK;
                     break;
 
-                case TSimStatus.SIM_TROUBLE_NOT_INSERRED:
+                case TSimStatus.NotInserted:
                     bitmap = Properties.Resources.sim_trouble_not_inserted;
                     break;
 
-                case TSimStatus.SIM_TROUBLE_PIN_REQUIERD:
+                case TSimStatus.PinTrouble:
                     bitmap = Properties.Resources.sim_trouble_pin;
                     break;
 
-                case TSimStatus.SIM_GLOBAL_ERROR:
+                case TSimStatus.GlobalError:
                     bitmap = Properties.Resources.sim_global_error;
                     break;
 
@@ -164,11 +164,11 @@ namespace ProgrammingTool
 
             switch (a_SimMode)
             {
-                case TSimMode.SIM_MODE_SINGLE:
+                case TSimMode.SingleSim:
                     bitmap = Properties.Resources.sim_single;
                     break;
 
-                case TSimMode.SIM_MODE_DUAL:
+                case TSimMode.DualSim:
                     bitmap = Properties.Resources.sim_dual;
                     break;
 
@@ -191,11 +191,11 @@ namespace ProgrammingTool
 
             switch (a_ActiveSim)
             {
-                case TActiveSim.ACTIVE_SIM1:
+                case TActiveSim.Sim1:
                     bitmap = Properties.Resources.sim1;
                     break;
 
-                case TActiveSim.ACTIVE_SIM2:
+                case TActiveSim.Sim2:
                     bitmap = Properties.Resources.sim2;
                     break;
 

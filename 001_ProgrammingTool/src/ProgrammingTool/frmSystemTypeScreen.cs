@@ -187,7 +187,7 @@ namespace ProgrammingTool
       m_Config.SystemType = int.Parse(((Button)sender).Tag.ToString());
       m_Config.Save();
 
-      VersionPlugIn.SystemType.set(VersionPlugIn.SystemTypeSources.ST_PT, (VersionPlugIn.SystemTypes)m_Config.SystemType);
+      VersionPlugIn.SystemType.set(VersionPlugIn.SystemTypeSources.ConfigFile, (VersionPlugIn.SystemTypes)m_Config.SystemType);
       // Setting DialogResult closes the modal dialog, so it comes after the choice is saved and
       // passed on.
       DialogResult = DialogResult.OK;
@@ -206,13 +206,13 @@ namespace ProgrammingTool
     {
       switch (m_Config.SystemType)
       {
-        case (int)VersionPlugIn.SystemTypes.ST_AlarmView:
+        case (int)VersionPlugIn.SystemTypes.AlarmView:
           btnAlarmView.Focus();
           break;
-        case (int)VersionPlugIn.SystemTypes.ST_Guardian:
+        case (int)VersionPlugIn.SystemTypes.Guardian:
           btnGuardian.Focus();
           break;
-        case (int)VersionPlugIn.SystemTypes.ST_VVB:
+        case (int)VersionPlugIn.SystemTypes.AVR:
           btnVVB.Focus();
           break;
       }

@@ -210,10 +210,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox6.UseVisualStyleBackColor = true;
             this.mtDataCheckBox6.ValueName = "Contact1EmailVideoEventsEnabled";
             this.mtDataCheckBox6.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox3
             // 
@@ -226,10 +226,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox3.UseVisualStyleBackColor = true;
             this.mtDataCheckBox3.ValueName = "Contact1EmailEventReportEnabled";
             this.mtDataCheckBox3.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox5
             // 
@@ -243,10 +243,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox5.UseVisualStyleBackColor = true;
             this.mtDataCheckBox5.ValueName = "Contact1MmsVideoEventsEnabled";
             this.mtDataCheckBox5.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox2
             // 
@@ -260,10 +260,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox2.UseVisualStyleBackColor = true;
             this.mtDataCheckBox2.ValueName = "Contact1MmsRemoteLookInEnabled";
             this.mtDataCheckBox2.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtcbSmsEventReport1
             // 
@@ -276,10 +276,10 @@ namespace ProgrammingTool
             this.mtcbSmsEventReport1.UseVisualStyleBackColor = true;
             this.mtcbSmsEventReport1.ValueName = "Contact1SmsEventReportEnabled";
             this.mtcbSmsEventReport1.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox1
             // 
@@ -292,10 +292,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox1.UseVisualStyleBackColor = true;
             this.mtDataCheckBox1.ValueName = "Contact1SmsRemoteCmdsEnabled";
             this.mtDataCheckBox1.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataTextBox4
             // 
@@ -443,10 +443,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox12.UseVisualStyleBackColor = true;
             this.mtDataCheckBox12.ValueName = "Contact2EmailVideoEventsEnabled";
             this.mtDataCheckBox12.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataTextBox7
             // 
@@ -478,10 +478,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox11.UseVisualStyleBackColor = true;
             this.mtDataCheckBox11.ValueName = "Contact2EmailEventReportEnabled";
             this.mtDataCheckBox11.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox10
             // 
@@ -495,10 +495,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox10.UseVisualStyleBackColor = true;
             this.mtDataCheckBox10.ValueName = "Contact2MmsVideoEventsEnabled";
             this.mtDataCheckBox10.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataTextBox6
             // 
@@ -531,10 +531,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox9.UseVisualStyleBackColor = true;
             this.mtDataCheckBox9.ValueName = "Contact2MmsRemoteLookInEnabled";
             this.mtDataCheckBox9.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataTextBox5
             // 
@@ -566,10 +566,10 @@ namespace ProgrammingTool
             this.mtcbSmsEventReport2.UseVisualStyleBackColor = true;
             this.mtcbSmsEventReport2.ValueName = "Contact2SmsEventReportEnabled";
             this.mtcbSmsEventReport2.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label1
             // 
@@ -591,10 +591,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox7.UseVisualStyleBackColor = true;
             this.mtDataCheckBox7.ValueName = "Contact2SmsRemoteCmdsEnabled";
             this.mtDataCheckBox7.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label2
             // 
@@ -676,10 +676,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox18.UseVisualStyleBackColor = true;
             this.mtDataCheckBox18.ValueName = "Contact3EmailVideoEventsEnabled";
             this.mtDataCheckBox18.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataTextBox10
             // 
@@ -711,10 +711,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox17.UseVisualStyleBackColor = true;
             this.mtDataCheckBox17.ValueName = "Contact3EmailEventReportEnabled";
             this.mtDataCheckBox17.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataTextBox9
             // 
@@ -766,10 +766,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox16.UseVisualStyleBackColor = true;
             this.mtDataCheckBox16.ValueName = "Contact3MmsVideoEventsEnabled";
             this.mtDataCheckBox16.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label5
             // 
@@ -801,10 +801,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox15.UseVisualStyleBackColor = true;
             this.mtDataCheckBox15.ValueName = "Contact3MmsRemoteLookInEnabled";
             this.mtDataCheckBox15.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label7
             // 
@@ -826,10 +826,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox13.UseVisualStyleBackColor = true;
             this.mtDataCheckBox13.ValueName = "Contact3SmsRemoteCmdsEnabled";
             this.mtDataCheckBox13.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtcbSmsEventReport3
             // 
@@ -842,10 +842,10 @@ namespace ProgrammingTool
             this.mtcbSmsEventReport3.UseVisualStyleBackColor = true;
             this.mtcbSmsEventReport3.ValueName = "Contact3SmsEventReportEnabled";
             this.mtcbSmsEventReport3.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pictureBox2
             // 
@@ -909,10 +909,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox24.UseVisualStyleBackColor = true;
             this.mtDataCheckBox24.ValueName = "Contact4EmailVideoEventsEnabled";
             this.mtDataCheckBox24.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataTextBox13
             // 
@@ -963,10 +963,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox23.UseVisualStyleBackColor = true;
             this.mtDataCheckBox23.ValueName = "Contact4EmailEventReportEnabled";
             this.mtDataCheckBox23.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label9
             // 
@@ -1017,10 +1017,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox22.UseVisualStyleBackColor = true;
             this.mtDataCheckBox22.ValueName = "Contact4MmsVideoEventsEnabled";
             this.mtDataCheckBox22.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // label11
             // 
@@ -1042,10 +1042,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox20.UseVisualStyleBackColor = true;
             this.mtDataCheckBox20.ValueName = "Contact4SmsRemoteCmdsEnabled";
             this.mtDataCheckBox20.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox21
             // 
@@ -1059,10 +1059,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox21.UseVisualStyleBackColor = true;
             this.mtDataCheckBox21.ValueName = "Contact4MmsRemoteLookInEnabled";
             this.mtDataCheckBox21.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtcbSmsEventReport4
             // 
@@ -1075,10 +1075,10 @@ namespace ProgrammingTool
             this.mtcbSmsEventReport4.UseVisualStyleBackColor = true;
             this.mtcbSmsEventReport4.ValueName = "Contact4SmsEventReportEnabled";
             this.mtcbSmsEventReport4.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pictureBox4
             // 
@@ -1108,8 +1108,8 @@ namespace ProgrammingTool
             this.pLine1.Size = new System.Drawing.Size(878, 1);
             this.pLine1.TabIndex = 5;
             this.pLine1.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // panel22
             // 
@@ -1146,10 +1146,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox25.UseVisualStyleBackColor = true;
             this.mtDataCheckBox25.ValueName = "SysOptionsContactstAlarmEventsEnabled";
             this.mtDataCheckBox25.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox28
             // 
@@ -1162,10 +1162,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox28.UseVisualStyleBackColor = true;
             this.mtDataCheckBox28.ValueName = "SysOptionsContactstServiceReportsEnabled";
             this.mtDataCheckBox28.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox27
             // 
@@ -1178,10 +1178,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox27.UseVisualStyleBackColor = true;
             this.mtDataCheckBox27.ValueName = "SysOptionsContactstArmDisarmReportsEnabled";
             this.mtDataCheckBox27.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // mtDataCheckBox26
             // 
@@ -1194,10 +1194,10 @@ namespace ProgrammingTool
             this.mtDataCheckBox26.UseVisualStyleBackColor = true;
             this.mtDataCheckBox26.ValueName = "SysOptionsContactstPowerReportsEnabled";
             this.mtDataCheckBox26.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // groupBox4
             // 
@@ -1259,8 +1259,8 @@ namespace ProgrammingTool
             this.pUser5.Size = new System.Drawing.Size(878, 95);
             this.pUser5.TabIndex = 9;
             this.pUser5.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pbUser5
             // 
@@ -1305,10 +1305,10 @@ namespace ProgrammingTool
             this.cbUser5EmailVideoEvents.UseVisualStyleBackColor = true;
             this.cbUser5EmailVideoEvents.ValueName = "Contact5EmailVideoEventsEnabled";
             this.cbUser5EmailVideoEvents.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser5Email
             // 
@@ -1359,10 +1359,10 @@ namespace ProgrammingTool
             this.cbUser5EmailEventReport.UseVisualStyleBackColor = true;
             this.cbUser5EmailEventReport.ValueName = "Contact5EmailEventReportEnabled";
             this.cbUser5EmailEventReport.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // lblUser5Email
             // 
@@ -1413,10 +1413,10 @@ namespace ProgrammingTool
             this.cbUser5MmsVideoEvents.UseVisualStyleBackColor = true;
             this.cbUser5MmsVideoEvents.ValueName = "Contact5MmsVideoEventsEnabled";
             this.cbUser5MmsVideoEvents.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // lblUser5Name
             // 
@@ -1438,10 +1438,10 @@ namespace ProgrammingTool
             this.cbUser5SmsRemCmd.UseVisualStyleBackColor = true;
             this.cbUser5SmsRemCmd.ValueName = "Contact5SmsRemoteCmdsEnabled";
             this.cbUser5SmsRemCmd.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser5MmsRemLookIn
             // 
@@ -1455,10 +1455,10 @@ namespace ProgrammingTool
             this.cbUser5MmsRemLookIn.UseVisualStyleBackColor = true;
             this.cbUser5MmsRemLookIn.ValueName = "Contact5MmsRemoteLookInEnabled";
             this.cbUser5MmsRemLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser5SmsEventReport
             // 
@@ -1471,10 +1471,10 @@ namespace ProgrammingTool
             this.cbUser5SmsEventReport.UseVisualStyleBackColor = true;
             this.cbUser5SmsEventReport.ValueName = "Contact5SmsEventReportEnabled";
             this.cbUser5SmsEventReport.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pUser6
             // 
@@ -1486,8 +1486,8 @@ namespace ProgrammingTool
             this.pUser6.Size = new System.Drawing.Size(878, 95);
             this.pUser6.TabIndex = 10;
             this.pUser6.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // gbUser6
             // 
@@ -1522,10 +1522,10 @@ namespace ProgrammingTool
             this.cbUser6EmailVideoEvents.UseVisualStyleBackColor = true;
             this.cbUser6EmailVideoEvents.ValueName = "Contact6EmailVideoEventsEnabled";
             this.cbUser6EmailVideoEvents.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // tbUser6Email
             // 
@@ -1576,10 +1576,10 @@ namespace ProgrammingTool
             this.cbUser6EmailEventReport.UseVisualStyleBackColor = true;
             this.cbUser6EmailEventReport.ValueName = "Contact6EmailEventReportEnabled";
             this.cbUser6EmailEventReport.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // lblUser6Email
             // 
@@ -1630,10 +1630,10 @@ namespace ProgrammingTool
             this.cbUser6MmsVideoEvents.UseVisualStyleBackColor = true;
             this.cbUser6MmsVideoEvents.ValueName = "Contact6MmsVideoEventsEnabled";
             this.cbUser6MmsVideoEvents.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // lblUser6Name
             // 
@@ -1655,10 +1655,10 @@ namespace ProgrammingTool
             this.cbUser6SmsRemCmd.UseVisualStyleBackColor = true;
             this.cbUser6SmsRemCmd.ValueName = "Contact6SmsRemoteCmdsEnabled";
             this.cbUser6SmsRemCmd.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser6MmsRemLookIn
             // 
@@ -1672,10 +1672,10 @@ namespace ProgrammingTool
             this.cbUser6MmsRemLookIn.UseVisualStyleBackColor = true;
             this.cbUser6MmsRemLookIn.ValueName = "Contact6MmsRemoteLookInEnabled";
             this.cbUser6MmsRemLookIn.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // cbUser6SmsEventReport
             // 
@@ -1688,10 +1688,10 @@ namespace ProgrammingTool
             this.cbUser6SmsEventReport.UseVisualStyleBackColor = true;
             this.cbUser6SmsEventReport.ValueName = "Contact6SmsEventReportEnabled";
             this.cbUser6SmsEventReport.VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] {
-        VersionPlugIn.SysVerForControlsVisibility.Standard,
-        VersionPlugIn.SysVerForControlsVisibility.Video,
-        VersionPlugIn.SysVerForControlsVisibility.Professional,
-        VersionPlugIn.SysVerForControlsVisibility.Alphapro};
+        VersionPlugIn.SysVerForControlsVisibility.v020800,
+        VersionPlugIn.SysVerForControlsVisibility.v020842,
+        VersionPlugIn.SysVerForControlsVisibility.v020900,
+        VersionPlugIn.SysVerForControlsVisibility.v020907};
             // 
             // pbUser6
             // 

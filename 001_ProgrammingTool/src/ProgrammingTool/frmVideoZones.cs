@@ -159,9 +159,9 @@ namespace ProgrammingTool
         null,
         null,
         new VersionPlugIn.SysVerForControlsVisibility[] {
-                VersionPlugIn.SysVerForControlsVisibility.Version1,
-                VersionPlugIn.SysVerForControlsVisibility.Version2,
-                VersionPlugIn.SysVerForControlsVisibility.Version3}};
+                VersionPlugIn.SysVerForControlsVisibility.v020800,
+                VersionPlugIn.SysVerForControlsVisibility.v020842,
+                VersionPlugIn.SysVerForControlsVisibility.v020900}};
             this.mtDataGrid1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.mtDataGrid1_CellEndEdit);
             // 
             // panel2
@@ -364,21 +364,13 @@ namespace ProgrammingTool
         #endregion User Events
 
         /// <summary>
-        /// Checked each time the form is shown, not only once, so that the Siren column follows the
-        /// active system type at that moment. It is hidden only for Restricted systems.
+        /// The Siren column is shown for every system type.
         /// </summary>
         private void frmVideoZones_VisibleChanged(object sender, EventArgs e)
         {
             if (this.Visible)
             {
-                if (SystemType.getActive() == SystemTypes.Restricted)
-                {
-                    mtDataGrid1.Columns["DeviceSiren"].Visible = false;
-                }
-                else
-                {
-                    mtDataGrid1.Columns["DeviceSiren"].Visible = true;
-                }
+                mtDataGrid1.Columns["DeviceSiren"].Visible = true;
             }
         }
 	}

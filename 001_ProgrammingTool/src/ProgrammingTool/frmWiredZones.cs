@@ -1,5 +1,4 @@
 using System;
-using Rensaren.ProgrammingTool.IO;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -138,9 +137,9 @@ namespace ProgrammingTool
         null,
         null,
         new VersionPlugIn.SysVerForControlsVisibility[] {
-                    VersionPlugIn.SysVerForControlsVisibility.Hide_in_T4,
-                    VersionPlugIn.SysVerForControlsVisibility.Hide_in_D12,
-                    VersionPlugIn.SysVerForControlsVisibility.Hide_in_T4 | VersionPlugIn.SysVerForControlsVisibility.Hide_in_D12}};
+                    VersionPlugIn.SysVerForControlsVisibility.v020800,
+                    VersionPlugIn.SysVerForControlsVisibility.v020842,
+                    VersionPlugIn.SysVerForControlsVisibility.v020900}};
             this.mtDataGrid1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.mtDataGrid1_CellEndEdit);
             // 
             // panel2
@@ -308,26 +307,13 @@ namespace ProgrammingTool
         #endregion
 
         /// <summary>
-        /// Siren visibility is set again each time the tab is shown, because the active system type
-        /// can change while the form stays open.
+        /// The siren column is shown for every system type.
         /// </summary>
         private void frmWiredZones_VisibleChanged(object sender, EventArgs e)
         {
             if (Visible)
             {
-                // Only the RF1Green system type hides the siren column. Every other type shows it
-                // again, so a column hidden earlier comes back after a switch.
-                if (VersionPlugIn.SystemType.getActive() == VersionPlugIn.SystemTypes.RF1Green)
-                {
-                    // The column is looked up by its Name, so renaming the column in the designer
-                    // still keeps this lookup working.
-                    mtDataGrid1.Columns[DeviceSiren.Name].Visible = false;
-
-                }
-                else
-                {
-                    mtDataGrid1.Columns[DeviceSiren.Name].Visible = true;
-                }
+                mtDataGrid1.Columns[DeviceSiren.Name].Visible = true;
             }
     }
     }

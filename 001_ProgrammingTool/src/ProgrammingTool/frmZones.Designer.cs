@@ -130,9 +130,9 @@ namespace ProgrammingTool
         null,
         null,
         new SysVerForControlsVisibility[] {
-        SysVerForControlsVisibility.ToolLauncherRel,
-        SysVerForControlsVisibility.HyperTerminalRel,
-        SysVerForControlsVisibility.Debug}};
+        SysVerForControlsVisibility.v020800,
+        SysVerForControlsVisibility.v020842,
+        SysVerForControlsVisibility.v020900}};
             this.mtDataGrid1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.mtDataGrid1_CellEndEdit);
             // 
             // IndexColumn

@@ -392,12 +392,12 @@ namespace Wizard
         public void SetNextStep()
         {
             // Uses the first entry matching the active step. With no match, nothing changes. A
-            // next step of Exit ends the wizard with OK instead of entering a step.
+            // next step of None ends the wizard with OK instead of entering a step.
             foreach (WizardTransaction t in m_TransactionList)
             {
                 if (t == m_ActiveStep)
                 {
-                    if (t.NextStep != WizardStep.Exit)
+                    if (t.NextStep != WizardStep.None)
                     {
                         SetStep(t.NextStep);
                     }

@@ -16,7 +16,7 @@ namespace Wizard
 
         public delegate void WizardHookEventHandler(ref bool pauseHandler);
 
-        private WizardStep m_Step = null;
+        private WizardStep m_Step = WizardStep.None;
         private WizardEvent m_Event;
         private WizardHookEventHandler m_EventHandler;
 

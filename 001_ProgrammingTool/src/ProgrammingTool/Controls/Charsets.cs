@@ -144,10 +144,10 @@ namespace ProgrammingTool.Controls
             string prevLanguage = ActiveLanguage;
 
             m_ActiveLanguage[(int)source] = Language;
-            // A manual choice clears the Set source so that the Set value cannot keep overriding
-            // it.
-            if (source == VersionPlugIn.SystemTypeSources.Manual)
-                m_ActiveLanguage[(int)VersionPlugIn.SystemTypeSources.Set] = string.Empty;
+            // The user's choice (config file) clears the .avd file source so that the file's
+            // value cannot keep overriding it.
+            if (source == VersionPlugIn.SystemTypeSources.ConfigFile)
+                m_ActiveLanguage[(int)VersionPlugIn.SystemTypeSources.AvdFile] = string.Empty;
 
             string newLanguage = ActiveLanguage;
             if (LanguageChanged != null && !prevLanguage.Equals(newLanguage))
@@ -165,18 +165,18 @@ namespace ProgrammingTool.Controls
                 case ValueType.Email: return email;
                 case ValueType.Password: return password;
                 case ValueType.PasswordExtended: return passwordExt;
-                // Text and NativeTextAndLatin depend on the active language, so the result can
+                // Text and TextNativeAndLatin depend on the active language, so the result can
                 // differ after LanguageChanged.
                 case ValueType.Text: return getTextCharset();
-                case ValueType.NativeTextAndLatin: return getNativeAndLatinTextCharset();
-                case ValueType.LatinText: return textLatin;
+                case ValueType.TextNativeAndLatin: return getNativeAndLatinTextCharset();
+                case ValueType.TextLatin: return textLatin;
                 case ValueType.RemoteAccess: return remoteAccess;
                 case ValueType.Phone: return phone;
                 case ValueType.Decimal: return decimals;
-                case ValueType.Hex: return hex;
-                case ValueType.HexX: return hex_X;
-                case ValueType.IP: return ip;
-                case ValueType.IPExtended: return ipExt;
+                case ValueType.Hexdecimal: return hex;
+                case ValueType.Hexdecimal_X: return hex_X;
+                case ValueType.Ip: return ip;
+                case ValueType.IpExtended: return ipExt;
                 default: return null;
             }
         }

@@ -20,9 +20,9 @@ namespace ProgrammingTool.Controls
         {
             this.InitializeComponent();
 
-            // Visible by default for the default version value and the two named versions; the
+            // Visible by default for every version; the
             // VisibleForVersions setter can replace this list.
-            m_VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] { default(VersionPlugIn.SysVerForControlsVisibility), VersionPlugIn.SysVerForControlsVisibility.AllowedForCES, VersionPlugIn.SysVerForControlsVisibility.AllowedForParaside };
+            m_VisibleForVersions = new VersionPlugIn.SysVerForControlsVisibility[] { default(VersionPlugIn.SysVerForControlsVisibility), VersionPlugIn.SysVerForControlsVisibility.v020842, VersionPlugIn.SysVerForControlsVisibility.v020900, VersionPlugIn.SysVerForControlsVisibility.v020907 };
 
         }
    

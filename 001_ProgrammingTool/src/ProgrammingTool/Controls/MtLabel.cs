@@ -7,10 +7,10 @@ namespace ProgrammingTool.Controls
 	internal class MtLabel : System.Windows.Forms.Label, MtControlVisibleDependOnVersion
 	{
 		/// <summary>
-		/// Visible by default for all three values, so a control stays shown unless its array is
+		/// Visible by default for every version, so a control stays shown unless its array is
 		/// narrowed to specific versions.
 		/// </summary>
-		private SysVerForControlsVisibility[] m_VisibleForVersions = {SysVerForControlsVisibility.VersionB, SysVerForControlsVisibility.VersionA, SysVerForControlsVisibility.Combination};
+		private SysVerForControlsVisibility[] m_VisibleForVersions = {SysVerForControlsVisibility.v020800, SysVerForControlsVisibility.v020842, SysVerForControlsVisibility.v020900, SysVerForControlsVisibility.v020907};
 
 		public SysVerForControlsVisibility[] VisibleForVersions
 		{

@@ -14,9 +14,10 @@ namespace ProgrammingTool.Controls
         /// the version for the control to be visible for
         /// </summary>
         SysVerForControlsVisibility[] m_VisibleForVersions = new SysVerForControlsVisibility[] {  
-            SysVerForControlsVisibility.Mt100,
-            SysVerForControlsVisibility.Mt300,
-            SysVerForControlsVisibility.Mt300D,        
+            SysVerForControlsVisibility.v020800,
+            SysVerForControlsVisibility.v020842,
+            SysVerForControlsVisibility.v020900,
+            SysVerForControlsVisibility.v020907,        
         };
 
         #region Constructor

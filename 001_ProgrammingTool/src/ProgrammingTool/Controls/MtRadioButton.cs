@@ -1,5 +1,3 @@
-using Rensaren.ProgrammingTool.IO;
-using DatabaseLib;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

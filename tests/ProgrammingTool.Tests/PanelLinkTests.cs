@@ -1,0 +1,277 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using VersionPlugIn;
+using Xunit;
+
+namespace ProgrammingTool.Tests
+{
+    /// <summary>
+    /// The program keeps config.xml and VersionsPlugins\ beside Application.ExecutablePath, which
+    /// under the test runner is the test host. This puts the settings for an unattended run (no
+    /// wizards, no SMS, a free GPRS port) and the plug-ins there, as an installation would, and
+    /// removes them again.
+    /// </summary>
+    public sealed class ProgramFolder : IDisposable
+    {
+        public readonly int Port;
+        private readonly string m_Config, m_PlugIns;
+        private readonly byte[] m_OldConfig;
+
+        public ProgramFolder()
+        {
+            string exeDir = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+            m_Config = Path.Combine(exeDir, "config.xml");
+            m_PlugIns = Path.Combine(exeDir, "VersionsPlugins");
+            m_OldConfig = File.Exists(m_Config) ? File.ReadAllBytes(m_Config) : null;
+            Directory.CreateDirectory(m_PlugIns);
+            foreach (string dll in new[] { "V10000.dll", "V10003.dll", "V10008.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dll), Path.Combine(m_PlugIns, dll), true);
+
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            Port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+
+            AppConfig config = new AppConfig();
+            config.Load();
+            config.ShowConnectionWizards = false;
+            config.SendConnectionSms = false;
+            config.ConnectionPort = Port;
+            config.Save();
+            Strings.SetLanguage(string.Empty);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(m_PlugIns, true);
+            if (m_OldConfig != null)
+                File.WriteAllBytes(m_Config, m_OldConfig);
+            else
+                File.Delete(m_Config);
+        }
+    }
+
+    /// <summary>The stand-in panel (stubs/Panel), started as the README says.</summary>
+    sealed class Panel : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "panel-" + Guid.NewGuid().ToString("N"));
+        private readonly Process m_Process;
+
+        public Panel(string config, int port, string code = "1234", string versionTxt = null)
+        {
+            Run(Folder + " --config " + config + " --code " + code + " --local");
+            if (versionTxt != null)
+                File.WriteAllText(Path.Combine(Folder, "system", "version.txt"), versionTxt);
+            m_Process = Process.Start(new ProcessStartInfo("mono", Exe + " " + Folder + " --port " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            m_Process.OutputDataReceived += (s, e) => { };
+            m_Process.BeginOutputReadLine();
+        }
+
+        static string Exe => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Panel.exe");
+
+        public static void Run(string arguments)
+        {
+            using (Process seed = Process.Start(new ProcessStartInfo("mono", Exe + " " + arguments) { UseShellExecute = false }))
+                Assert.True(seed.WaitForExit(30000) && seed.ExitCode == 0);
+        }
+
+        public string Log => File.ReadAllText(Path.Combine(Folder, "system", "eventlog.txt"));
+
+        public void Dispose()
+        {
+            if (!m_Process.HasExited)
+                m_Process.Kill();
+            m_Process.WaitForExit();
+            Directory.Delete(Folder, true);
+        }
+    }
+
+    public class PanelLinkTests : IClassFixture<ProgramFolder>
+    {
+        private readonly ProgramFolder m_Folder;
+
+        public PanelLinkTests(ProgramFolder folder)
+        {
+            m_Folder = folder;
+        }
+
+        static ProgrammingToolManager NewManager()
+        {
+            ProgrammingToolManager ptm = new ProgrammingToolManager();
+            ptm.OnConnectionStateChanged += () => { };
+            ptm.OnRefreshStarted += () => { };
+            ptm.OnRefreshFinished += () => { };
+            ptm.OnArmingStateChanged += () => { };
+            ptm.OnSystemStatusChange += () => { };
+            ptm.OnRemoteTimeLeft += t => { };
+            return ptm;
+        }
+
+        static bool WaitFor(Func<bool> condition, int seconds)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(200))
+                if (condition())
+                    return true;
+            return condition();
+        }
+
+        static void ConnectRemote(ProgrammingToolManager ptm, string code)
+        {
+            ptm.ConnectRemote(code, "0500000000");
+            Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
+        }
+
+        [Theory]
+        [InlineData("100", "V10000")]
+        [InlineData("103", "V10003")]
+        [InlineData("108", "V10008")]
+        public void RemoteConnectFindsThePlugInOfThePanelAndDisconnects(string config, string plugIn)
+        {
+            using (Panel panel = new Panel(config, m_Folder.Port))
+            {
+                ProgrammingToolManager ptm = NewManager();
+                ConnectRemote(ptm, "1234");
+                Assert.Equal(plugIn, ptm.GetVersionPlugIn().GetType().Assembly.GetName().Name);
+
+                ptm.Disconnect();
+                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
+                Assert.Contains("Remote access closed", panel.Log);
+            }
+        }
+
+        [Fact]
+        public void PanelThatNoPlugInAcceptsIsNotCompatible()
+        {
+            using (Panel panel = new Panel("108", m_Folder.Port, versionTxt: "AlarmView: panel\r\nCSV:02.08.42.00\r\nCONFIG:999\r\n"))
+            {
+                ProgrammingToolManager ptm = NewManager();
+                ConnectRemote(ptm, "1234");
+                Assert.Null(ptm.GetVersionPlugIn());
+                ptm.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void StatusActionsTimeOptionsAndEventLogReachThePanel()
+        {
+            using (Panel panel = new Panel("108", m_Folder.Port))
+            {
+                ProgrammingToolManager ptm = NewManager();
+                ConnectRemote(ptm, "1234");
+                ptm.refreshSystemStatus();
+                Assert.Equal(TSystemArmingState.Disarmed, ptm.systemArmingState);
+
+                foreach (TSystemArmingState state in new[] { TSystemArmingState.ArmAway, TSystemArmingState.ArmHome, TSystemArmingState.ArmPartial, TSystemArmingState.Disarmed })
+                {
+                    ptm.systemArmingState = state;
+                    ptm.refreshSystemStatus();
+                    Assert.Equal(state, ptm.systemArmingState);
+                }
+
+                ptm.systemZoneBypass = 0x5;
+                ptm.setSystemZoneBypass();
+                ptm.systemStopSiren();
+                ptm.systemStopCommunication();
+                DateTime set = new DateTime(2024, 3, 9, 14, 5, 7);
+                ptm.setSystemDateTime(set, TTimeFormat._24H, TDateFormat.MM_DD);
+                BitArray options = new BitArray(32), users = new BitArray(32);
+                options[1] = true;
+                users[0] = users[3] = true;
+                Assert.True(ptm.setGlobalOptions(options, users));
+
+                ptm.refreshSystemStatus();
+                Assert.Equal(0x5u, ptm.systemZoneBypass);
+                Assert.Equal("2024", ptm.readGeneralValue("DateTime_Year"));
+                Assert.Equal("14", ptm.readGeneralValue("DateTime_Hour"));
+                BitArray readOptions = null, readUsers = null;
+                ptm.getGlobalOptions(ref readOptions, ref readUsers);
+                Assert.True(readOptions[1] && !readOptions[0] && readUsers[0] && readUsers[3] && !readUsers[1]);
+
+                string logFile = Path.Combine(panel.Folder, "log.txt");
+                ptm.systemReadLogFile(logFile);
+                string log = File.ReadAllText(logFile);
+                foreach (string text in new[] { "Armed away", "Armed home", "Armed partial", "Disarmed", "Zone bypass set to 00000005", "Siren stopped", "Communication stopped", "Time and date set" })
+                    Assert.Contains(text, log);
+
+                ptm.systemClearLog();
+                File.Delete(logFile);
+                ptm.systemReadLogFile(logFile);
+                Assert.False(File.Exists(logFile));
+                ptm.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void ConfigurationWrittenWithReconnectIsReadBackAfterThePanelReconnects()
+        {
+            using (Panel panel = new Panel("108", m_Folder.Port))
+            {
+                ProgrammingToolManager ptm = NewManager();
+                ConnectRemote(ptm, "1234");
+                IVersionPlugIn plugIn = ptm.GetVersionPlugIn();
+                Assert.True(plugIn.readProgrammingData(ptm.ProgrammingDataSet));
+                Assert.Equal("30", ptm.readGeneralValue("SysOptionsEntryDelay"));
+
+                ptm.writeGeneralData("SysOptionsEntryDelay", "45");
+                Assert.True(plugIn.writeProgrammingData(ptm.ProgrammingDataSet, true));
+                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
+
+                // The program relistens 20 s later; the panel reconnects by itself with the same access code.
+                ptm.ConnectRemote(string.Empty, "Reconnection");
+                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
+                ptm.writeGeneralData("SysOptionsEntryDelay", "0");
+                Assert.True(ptm.GetVersionPlugIn().readProgrammingData(ptm.ProgrammingDataSet));
+                Assert.Equal("45", ptm.readGeneralValue("SysOptionsEntryDelay"));
+                Assert.Contains("Programming committed", panel.Log);
+                ptm.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void LocalPanelOnASmallMountIsFoundReadWrittenAndLostWhenUnmounted()
+        {
+            string mount = Path.Combine(Path.GetTempPath(), "panel-mount-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(mount);
+            if (Environment.UserName != "root" || !Exec("mount", "-t tmpfs -o size=1m /dev/testpanel " + mount))
+            {
+                Directory.Delete(mount);
+                return; // skipped: mounting the panel's tmpfs drive needs root
+            }
+            try
+            {
+                Panel.Run(mount + " --config 103 --local");
+                ProgrammingToolManager ptm = NewManager();
+                ptm.ConnectLocal();
+                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.LocalConnection, 15));
+                IVersionPlugIn plugIn = ptm.GetVersionPlugIn();
+                Assert.Equal("V10003", plugIn.GetType().Assembly.GetName().Name);
+                Assert.True(plugIn.readProgrammingData(ptm.ProgrammingDataSet));
+                ptm.writeGeneralData("SysOptionsExitDelay", "75");
+                Assert.True(plugIn.writeProgrammingData(ptm.ProgrammingDataSet, false));
+                Assert.Contains("<ExitDelay>75</ExitDelay>", File.ReadAllText(Path.Combine(mount, "system", "config.xml")));
+
+                Assert.True(Exec("umount", mount));
+                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 10));
+            }
+            finally
+            {
+                Exec("umount", mount);
+                Directory.Delete(mount, true);
+            }
+        }
+
+        static bool Exec(string file, string arguments)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardError = true }))
+            {
+                p.WaitForExit();
+                return p.ExitCode == 0;
+            }
+        }
+    }
+}

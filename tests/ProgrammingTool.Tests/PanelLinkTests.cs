@@ -126,6 +126,21 @@ namespace ProgrammingTool.Tests
             Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
         }
 
+        /// <summary>Runs a job on a new manager and always ends its connection, so the port is free for the next test.</summary>
+        static void WithManager(Action<ProgrammingToolManager> job)
+        {
+            ProgrammingToolManager ptm = NewManager();
+            try
+            {
+                job(ptm);
+            }
+            finally
+            {
+                if (ptm.SystemConnectionStatus != ProgrammingToolManager.ConnectionStatus.Disconnected)
+                    ptm.Disconnect();
+            }
+        }
+
         [Theory]
         [InlineData("100", "V10000")]
         [InlineData("103", "V10003")]
@@ -133,134 +148,131 @@ namespace ProgrammingTool.Tests
         public void RemoteConnectFindsThePlugInOfThePanelAndDisconnects(string config, string plugIn)
         {
             using (Panel panel = new Panel(config, m_Folder.Port))
-            {
-                ProgrammingToolManager ptm = NewManager();
-                ConnectRemote(ptm, "1234");
-                Assert.Equal(plugIn, ptm.GetVersionPlugIn().GetType().Assembly.GetName().Name);
+                WithManager(ptm =>
+                {
+                    ConnectRemote(ptm, "1234");
+                    Assert.Equal(plugIn, ptm.GetVersionPlugIn().GetType().Assembly.GetName().Name);
 
-                ptm.Disconnect();
-                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
-                Assert.Contains("Remote access closed", panel.Log);
-            }
+                    ptm.Disconnect();
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
+                    Assert.Contains("Remote access closed", panel.Log);
+                });
         }
 
         [Fact]
         public void PanelThatNoPlugInAcceptsIsNotCompatible()
         {
-            using (Panel panel = new Panel("108", m_Folder.Port, versionTxt: "AlarmView: panel\r\nCSV:02.08.42.00\r\nCONFIG:999\r\n"))
-            {
-                ProgrammingToolManager ptm = NewManager();
-                ConnectRemote(ptm, "1234");
-                Assert.Null(ptm.GetVersionPlugIn());
-                ptm.Disconnect();
-            }
+            using (new Panel("108", m_Folder.Port, versionTxt: "AlarmView: panel\r\nCSV:02.08.42.00\r\nCONFIG:999\r\n"))
+                WithManager(ptm =>
+                {
+                    ConnectRemote(ptm, "1234");
+                    Assert.Null(ptm.GetVersionPlugIn());
+                });
         }
 
         [Fact]
         public void StatusActionsTimeOptionsAndEventLogReachThePanel()
         {
             using (Panel panel = new Panel("108", m_Folder.Port))
-            {
-                ProgrammingToolManager ptm = NewManager();
-                ConnectRemote(ptm, "1234");
-                ptm.refreshSystemStatus();
-                Assert.Equal(TSystemArmingState.Disarmed, ptm.systemArmingState);
-
-                foreach (TSystemArmingState state in new[] { TSystemArmingState.ArmAway, TSystemArmingState.ArmHome, TSystemArmingState.ArmPartial, TSystemArmingState.Disarmed })
+                WithManager(ptm =>
                 {
-                    ptm.systemArmingState = state;
+                    ConnectRemote(ptm, "1234");
                     ptm.refreshSystemStatus();
-                    Assert.Equal(state, ptm.systemArmingState);
-                }
+                    Assert.Equal(TSystemArmingState.Disarmed, ptm.systemArmingState);
 
-                ptm.systemZoneBypass = 0x5;
-                ptm.setSystemZoneBypass();
-                ptm.systemStopSiren();
-                ptm.systemStopCommunication();
-                DateTime set = new DateTime(2024, 3, 9, 14, 5, 7);
-                ptm.setSystemDateTime(set, TTimeFormat._24H, TDateFormat.MM_DD);
-                BitArray options = new BitArray(32), users = new BitArray(32);
-                options[1] = true;
-                users[0] = users[3] = true;
-                Assert.True(ptm.setGlobalOptions(options, users));
+                    foreach (TSystemArmingState state in new[] { TSystemArmingState.ArmAway, TSystemArmingState.ArmHome, TSystemArmingState.ArmPartial, TSystemArmingState.Disarmed })
+                    {
+                        ptm.systemArmingState = state;
+                        ptm.refreshSystemStatus();
+                        Assert.Equal(state, ptm.systemArmingState);
+                    }
 
-                ptm.refreshSystemStatus();
-                Assert.Equal(0x5u, ptm.systemZoneBypass);
-                Assert.Equal("2024", ptm.readGeneralValue("DateTime_Year"));
-                Assert.Equal("14", ptm.readGeneralValue("DateTime_Hour"));
-                BitArray readOptions = null, readUsers = null;
-                ptm.getGlobalOptions(ref readOptions, ref readUsers);
-                Assert.True(readOptions[1] && !readOptions[0] && readUsers[0] && readUsers[3] && !readUsers[1]);
+                    ptm.systemZoneBypass = 0x5;
+                    ptm.setSystemZoneBypass();
+                    ptm.systemStopSiren();
+                    ptm.systemStopCommunication();
+                    ptm.setSystemDateTime(new DateTime(2024, 3, 9, 14, 5, 7), TTimeFormat._24H, TDateFormat.MM_DD);
+                    BitArray options = new BitArray(32), users = new BitArray(32);
+                    options[1] = true;
+                    users[0] = users[3] = true;
+                    Assert.True(ptm.setGlobalOptions(options, users));
 
-                string logFile = Path.Combine(panel.Folder, "log.txt");
-                ptm.systemReadLogFile(logFile);
-                string log = File.ReadAllText(logFile);
-                foreach (string text in new[] { "Armed away", "Armed home", "Armed partial", "Disarmed", "Zone bypass set to 00000005", "Siren stopped", "Communication stopped", "Time and date set" })
-                    Assert.Contains(text, log);
+                    ptm.refreshSystemStatus();
+                    Assert.Equal(0x5u, ptm.systemZoneBypass);
+                    Assert.Equal("2024", ptm.readGeneralValue("DateTime_Year"));
+                    Assert.Equal("14", ptm.readGeneralValue("DateTime_Hour"));
+                    BitArray readOptions = null, readUsers = null;
+                    ptm.getGlobalOptions(ref readOptions, ref readUsers);
+                    Assert.True(readOptions[1] && !readOptions[0] && readUsers[0] && readUsers[3] && !readUsers[1]);
 
-                ptm.systemClearLog();
-                File.Delete(logFile);
-                ptm.systemReadLogFile(logFile);
-                Assert.False(File.Exists(logFile));
-                ptm.Disconnect();
-            }
+                    string logFile = Path.Combine(panel.Folder, "log.txt");
+                    ptm.systemReadLogFile(logFile);
+                    string log = File.ReadAllText(logFile);
+                    foreach (string text in new[] { "Armed away", "Armed home", "Armed partial", "Disarmed", "Zone bypass set to 00000005", "Siren stopped", "Communication stopped", "Time and date set" })
+                        Assert.Contains(text, log);
+
+                    ptm.systemClearLog();
+                    File.Delete(logFile);
+                    ptm.systemReadLogFile(logFile);
+                    Assert.False(File.Exists(logFile));
+                });
         }
 
         [Fact]
         public void ConfigurationWrittenWithReconnectIsReadBackAfterThePanelReconnects()
         {
             using (Panel panel = new Panel("108", m_Folder.Port))
-            {
-                ProgrammingToolManager ptm = NewManager();
-                ConnectRemote(ptm, "1234");
-                IVersionPlugIn plugIn = ptm.GetVersionPlugIn();
-                Assert.True(plugIn.readProgrammingData(ptm.ProgrammingDataSet));
-                Assert.Equal("30", ptm.readGeneralValue("SysOptionsEntryDelay"));
+                WithManager(ptm =>
+                {
+                    ConnectRemote(ptm, "1234");
+                    IVersionPlugIn plugIn = ptm.GetVersionPlugIn();
+                    Assert.True(plugIn.readProgrammingData(ptm.ProgrammingDataSet));
+                    Assert.Equal("30", ptm.readGeneralValue("SysOptionsEntryDelay"));
 
-                ptm.writeGeneralData("SysOptionsEntryDelay", "45");
-                Assert.True(plugIn.writeProgrammingData(ptm.ProgrammingDataSet, true));
-                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
+                    ptm.writeGeneralData("SysOptionsEntryDelay", "45");
+                    Assert.True(plugIn.writeProgrammingData(ptm.ProgrammingDataSet, true));
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
 
-                // The program relistens 20 s later; the panel reconnects by itself with the same access code.
-                ptm.ConnectRemote(string.Empty, "Reconnection");
-                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
-                ptm.writeGeneralData("SysOptionsEntryDelay", "0");
-                Assert.True(ptm.GetVersionPlugIn().readProgrammingData(ptm.ProgrammingDataSet));
-                Assert.Equal("45", ptm.readGeneralValue("SysOptionsEntryDelay"));
-                Assert.Contains("Programming committed", panel.Log);
-                ptm.Disconnect();
-            }
+                    // The program relistens 20 s later (not waited for here); the panel reconnects by itself.
+                    ptm.ConnectRemote(string.Empty, "Reconnection");
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
+                    ptm.writeGeneralData("SysOptionsEntryDelay", "0");
+                    Assert.True(ptm.GetVersionPlugIn().readProgrammingData(ptm.ProgrammingDataSet));
+                    Assert.Equal("45", ptm.readGeneralValue("SysOptionsEntryDelay"));
+                    Assert.Contains("Programming committed", panel.Log);
+                });
         }
 
         [Fact]
-        public void LocalPanelOnASmallMountIsFoundReadWrittenAndLostWhenUnmounted()
+        public void LocalPanelOnASmallMountIsFoundReadWrittenAndLostWhenUnplugged()
         {
+            if (Environment.UserName != "root")
+                return; // skipped: mounting the panel's tmpfs drive needs root
             string mount = Path.Combine(Path.GetTempPath(), "panel-mount-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(mount);
-            if (Environment.UserName != "root" || !Exec("mount", "-t tmpfs -o size=1m /dev/testpanel " + mount))
-            {
-                Directory.Delete(mount);
-                return; // skipped: mounting the panel's tmpfs drive needs root
-            }
             try
             {
-                Panel.Run(mount + " --config 103 --local");
-                ProgrammingToolManager ptm = NewManager();
-                ptm.ConnectLocal();
-                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.LocalConnection, 15));
-                IVersionPlugIn plugIn = ptm.GetVersionPlugIn();
-                Assert.Equal("V10003", plugIn.GetType().Assembly.GetName().Name);
-                Assert.True(plugIn.readProgrammingData(ptm.ProgrammingDataSet));
-                ptm.writeGeneralData("SysOptionsExitDelay", "75");
-                Assert.True(plugIn.writeProgrammingData(ptm.ProgrammingDataSet, false));
-                Assert.Contains("<ExitDelay>75</ExitDelay>", File.ReadAllText(Path.Combine(mount, "system", "config.xml")));
+                WithManager(ptm =>
+                {
+                    // Local first, then the panel is plugged in (the drive search runs every 3 s).
+                    ptm.ConnectLocal();
+                    Assert.True(Exec("mount", "-t tmpfs -o size=1m /dev/testpanel " + mount));
+                    Panel.Run(mount + " --config 103 --local");
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.LocalConnection, 10));
+                    IVersionPlugIn plugIn = ptm.GetVersionPlugIn();
+                    Assert.Equal("V10003", plugIn.GetType().Assembly.GetName().Name);
+                    Assert.True(plugIn.readProgrammingData(ptm.ProgrammingDataSet));
+                    ptm.writeGeneralData("SysOptionsExitDelay", "75");
+                    Assert.True(plugIn.writeProgrammingData(ptm.ProgrammingDataSet, false));
+                    Assert.Contains("<ExitDelay>75</ExitDelay>", File.ReadAllText(Path.Combine(mount, "system", "config.xml")));
 
-                Assert.True(Exec("umount", mount));
-                Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 10));
+                    Assert.True(Exec("umount", "-l " + mount)); // unplugging the cable
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 10));
+                });
             }
             finally
             {
-                Exec("umount", mount);
+                Exec("umount", "-l " + mount);
                 Directory.Delete(mount, true);
             }
         }

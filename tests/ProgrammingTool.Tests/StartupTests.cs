@@ -4,7 +4,7 @@ using Xunit;
 
 // The program keeps its state in statics (Strings, SystemType, Charsets) and in files beside the
 // host exe (users.bin, config.xml, Texts), so test classes must not run at the same time.
-//[assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace ProgrammingTool.Tests
 {

@@ -3,7 +3,7 @@ namespace ProgrammingTool
 {
     public partial class frmKeyfobs : ProgrammingTool.Controls.TabForm
     {
-        private System.ComponentModel.IContainer components;
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary> 
         /// Clean up any resources being used.

@@ -437,7 +437,7 @@ namespace ProgrammingTool
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This is the same reset as New, without the system type dialog.
-            SystemType.set(SystemTypeSources.ConfigFile, SystemTypes.NotRelevant);
+            SystemType.set(SystemTypeSources.AvdFile, SystemTypes.NotRelevant);
             m_ProgrammingToolManager.ResetMgwTypeLanguageIfDisconnected();
             
             ClearDatasetWhileConnected();
@@ -456,7 +456,7 @@ namespace ProgrammingTool
             {
                 selectSystemType();
             }
-            SystemType.set(SystemTypeSources.ConfigFile, SystemTypes.NotRelevant);
+            SystemType.set(SystemTypeSources.AvdFile, SystemTypes.NotRelevant);
             m_ProgrammingToolManager.ResetMgwTypeLanguageIfDisconnected();
             
             ClearDatasetWhileConnected();
@@ -1003,10 +1003,9 @@ namespace ProgrammingTool
             if ("temp" == Strings.SetLanguage("temp"))
             {
                 //if can be read, copy to texts folder with name xx.xml
-                string[] l_Splited = a_FileName.Split('\\');
                 // The destination takes the picked file's name, e.g. C:\x\Dutch.xml becomes
                 // Texts\Dutch.xml. The menu entry uses the lowercased, capitalised form "Dutch".
-                string l_LangFileName = l_Splited[l_Splited.Length - 1].Replace(".xml", "");
+                string l_LangFileName = System.IO.Path.GetFileName(a_FileName).Replace(".xml", "");
                 string l_FileDestPath = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + @"\Texts\" + l_LangFileName + ".xml";
                 MtConsole.WriteLine(a_FileName + " Is compatible. Copying to " + l_FileDestPath);
                 try
@@ -1096,10 +1095,10 @@ namespace ProgrammingTool
             }
             try
             {
-                // Data is cleared only when the type did not come from a configuration file. While
+                // Data is cleared only when the type did not come from an opened .avd file. While
                 // connected, the general values that ClearDatasetWhileConnected keeps survive the
                 // clear.
-                if (a_clearData && SystemType.getActiveSource() != SystemTypeSources.ConfigFile)
+                if (a_clearData && SystemType.getActiveSource() != SystemTypeSources.AvdFile)
                 {
                     if (m_ProgrammingToolManager.SystemConnectionStatus != ProgrammingToolManager.ConnectionStatus.Disconnected)
                     {
@@ -1173,6 +1172,8 @@ namespace ProgrammingTool
         }          
         private void frmMain_Shown(object sender, EventArgs e)
         {
+            // The layout of the active system type (AlarmView while none is set) shows the tabs.
+            setSystemType(true);
         }
 
         private void systemTypeToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using VersionPlugIn;
+using Xunit;
+
+namespace ProgrammingTool.Tests
+{
+    /// <summary>
+    /// The jobs that need no panel, driven through frmMain as the menus and buttons do. The modal
+    /// windows the code opens are answered from a timer that ticks in their message loop; the file
+    /// dialogs and message boxes are Mono's managed ones (fields fileNameComboBox, openSaveButton,
+    /// msgbox_text).
+    /// </summary>
+    public sealed class OfflineJobsTests : IDisposable
+    {
+        readonly ProgramFolder m_Folder = new ProgramFolder();  // plug-ins and config.xml beside the host exe
+        readonly frmMain m_Main = new frmMain(PermissionLevel.Administrator);
+        readonly List<string> m_Messages = new List<string>();
+        readonly HashSet<Form> m_Answered = new HashSet<Form>();
+        readonly List<Timer> m_Timers = new List<Timer>();
+        readonly string m_File = Path.Combine(Path.GetTempPath(), "hF offline.avd");
+
+        public void Dispose()
+        {
+            m_Timers.ForEach(t => t.Dispose());
+            File.Delete(m_File);
+            SystemType.set(SystemTypeSources.MediaGateway, SystemTypes.NotRelevant);
+            SystemType.set(SystemTypeSources.AvdFile, SystemTypes.NotRelevant);
+            SystemType.set(SystemTypeSources.ConfigFile, SystemTypes.NotRelevant);
+            m_Folder.Dispose();
+        }
+
+        static T Get<T>(object a_Owner, string a_Field)
+        {
+            for (Type type = a_Owner.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(a_Field, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (field != null) return (T)field.GetValue(a_Owner);
+            }
+        }
+
+        ProgrammingToolManager Manager { get { return Get<ProgrammingToolManager>(m_Main, "m_ProgrammingToolManager"); } }
+        TextBox General(string a_Name) { return Get<TextBox>(Get<frmGeneral>(m_Main, "m_GeneralTab"), a_Name); }
+        void Click(string a_Name) { Get<ToolStripItem>(m_Main, a_Name).PerformClick(); }
+        static void Choose(FileDialog a_Dialog, string a_Path)
+        {
+            Get<ComboBox>(a_Dialog, "fileNameComboBox").Text = a_Path;
+            Get<Button>(a_Dialog, "openSaveButton").PerformClick();
+        }
+
+        /// <summary>Message boxes are noted and closed; the first other modal window goes to a_Reply.</summary>
+        void Answer(Action<Form> a_Reply)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form top = null;
+                foreach (Form f in Application.OpenForms) if (f.Modal && f.Visible && !m_Answered.Contains(f)) top = f;
+                if (top == null) return;
+                FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text == null && a_Reply == null) return;
+                m_Answered.Add(top);
+                if (text != null) { m_Messages.Add((string)text.GetValue(top)); top.Close(); }
+                else { Action<Form> reply = a_Reply; a_Reply = null; reply(top); }
+            };
+            m_Timers.Add(timer);
+            timer.Start();
+        }
+
+        [Fact]
+        public void NewAsksTheSystemTypeKeepsItAndResetsToTheDefaults()
+        {
+            General("tbSysName").Text = "Smith";
+            Answer(f => Get<Button>(f, "btnGuardian").PerformClick());
+            Click("newToolStripMenuItem");
+
+            Assert.Equal(SystemTypes.Guardian, SystemType.getActive());
+            Assert.Equal(Strings.Get("Miscellaneous", "Guardian"), Get<ToolStripItem>(m_Main, "tstSystemType").Text);
+            AppConfig config = new AppConfig();
+            config.Load();
+            Assert.Equal((int)SystemTypes.Guardian, config.SystemType);
+            Assert.Equal("", General("tbSysName").Text);
+            Assert.Equal("0", Manager.readGeneralValue("Cms1Protocol"));            // defaultUserDataset
+            Assert.Equal("OPERATOR 2", Manager.readGeneralValue("OprsName_2"));    // only V10008 has custom operators
+        }
+
+        [Fact]
+        public void SavedFileComesBackOnOpenAfterCloseAndTheJobsAreLogged()
+        {
+            StringWriter log = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(log);
+            PtLog.TurnOn();
+            try
+            {
+                TextBox retries = Get<TextBox>(Get<frmCmsContacts>(Get<frmProgramming>(m_Main, "m_ProgrammingTab"), "m_CmsContactsTab"), "tbRetriesCount");
+                Click("closeToolStripMenuItem");
+                General("tbSysName").Text = "Smith House";
+                General("tbOwnerCity").Text = "Haifa";
+                retries.Text = "12";
+                Answer(f => Choose(Get<FileDialog>(Manager, "m_SaveFileDialog"), m_File));
+                Manager.SaveAs();           // what Save As does once checkUserValues passes
+                Assert.NotEqual((byte)'<', File.ReadAllBytes(m_File)[0]);   // encrypted
+
+                Click("closeToolStripMenuItem");
+                Assert.Equal("", General("tbSysName").Text);
+                Assert.False(m_Main.Text.EndsWith(".avd"));
+
+                Answer(f => Choose(Get<FileDialog>(Manager, "m_OpenFileDialog"), m_File));
+                Get<Button>(m_Main, "btnOpen").PerformClick();
+                Assert.Equal("Smith House", General("tbSysName").Text);
+                Assert.Equal("Haifa", General("tbOwnerCity").Text);
+                Assert.Equal("12", retries.Text);
+                Assert.EndsWith("hF offline.avd", m_Main.Text);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Contains("New configuration file", log.ToString());
+            Assert.Contains("[Smith House] Configuration file saved: hF offline.avd", log.ToString());
+            Assert.Contains("Opened configuration file: hF offline.avd", log.ToString());
+        }
+
+        [Fact]
+        public void SaveOfTheDefaultsWarnsAndWritesNothing()
+        {
+            Click("closeToolStripMenuItem");
+            Manager.FileName = m_File;
+            Answer(null);
+            Get<Button>(m_Main, "btnSave").PerformClick();
+
+            Assert.False(File.Exists(m_File));
+            Assert.Contains(Strings.Get("frmProgramming", "Password_Error"), m_Messages);   // no master/installer code yet
+        }
+
+        [Fact]
+        public void FileOfAnotherSystemTypeIsRefusedWhileAPanelIsConnected()
+        {
+            Answer(f => Get<Button>(f, "btnVVB").PerformClick());
+            Click("newToolStripMenuItem");
+            Manager.FileName = m_File;
+            Manager.Save();                 // an AVR file
+
+            // A connected panel has reported itself as a Guardian.
+            Manager.SystemConnectionStatus = ProgrammingToolManager.ConnectionStatus.LocalConnection;
+            SystemType.set(SystemTypeSources.MediaGateway, SystemTypes.Guardian);
+            General("tbSysName").Text = "from the panel";
+            Answer(f => Choose(Get<FileDialog>(Manager, "m_OpenFileDialog"), m_File));
+            Get<Button>(m_Main, "btnOpen").PerformClick();
+            Manager.SystemConnectionStatus = ProgrammingToolManager.ConnectionStatus.Disconnected;
+
+            Assert.Contains(Strings.Get("frmMain", "Open_Wrong_System_Type"), m_Messages);
+            Assert.Equal("from the panel", General("tbSysName").Text);
+        }
+
+        [Fact]
+        public void AdminOptionsAreSavedAndUsedAndTestSmsAsksForANumber()
+        {
+            Answer(f =>
+            {
+                Answer(null);
+                Get<Button>(f, "btnSendTestSMS").PerformClick();      // no number typed
+                Get<CheckBox>(f, "cbAdminOptShowConnectionWizards").Checked = false;
+                Get<RadioButton>(f, "rbManualIp").Checked = true;
+                Get<MaskedTextBox>(f, "tbIp").Text = "127000000001";
+                Get<TextBox>(f, "tbPort").Text = "9123";
+                Get<Button>(f, "btnOk").PerformClick();
+            });
+            Click("configurationToolStripMenuItem");
+
+            Assert.Contains(Strings.Get("frmAdminOptions", "Please_enter_mobile_number"), m_Messages);
+            AppConfig config = new AppConfig();
+            config.Load();
+            Assert.False(config.ShowConnectionWizards);
+            Assert.False(config.UseAutomaticIpAddress);
+            Assert.Equal(9123, config.ConnectionPort);
+            Assert.Equal("127.000.000.001", Get<ToolStripItem>(m_Main, "tstIp").Text);
+            Assert.Equal("9123", Get<ToolStripItem>(m_Main, "tstPort").Text);
+        }
+
+        [Fact]
+        public void AddLanguageRefusesEnglishAndIncompatibleFilesAndAddsACompatibleOne()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "hF languages");
+            string texts = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "Texts");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "english.xml"), Properties.Resources.DefaultStrings);
+            File.WriteAllText(Path.Combine(dir, "old.xml"), "<Strings version=\"9.0\"/>");
+            File.WriteAllText(Path.Combine(dir, "dutch.xml"), Properties.Resources.DefaultStrings);
+            try
+            {
+                foreach (string file in new[] { "english.xml", "old.xml", "dutch.xml" })
+                {
+                    Answer(f => Choose(Get<FileDialog>(m_Main, "openFileAddLangDialog"), Path.Combine(dir, file)));
+                    Click("addLanguageToolStripMenuItem");
+                }
+                Assert.Contains(Strings.Get("frmMain", "CantOverrideEnglish"), m_Messages);
+                Assert.Contains(m_Messages, m => m.StartsWith("XML language file is not compatible"));
+                Assert.False(File.Exists(Path.Combine(texts, "old.xml")));
+                Assert.True(File.Exists(Path.Combine(texts, "dutch.xml")));
+
+                ToolStripItem dutch = Get<ToolStripMenuItem>(m_Main, "languageToolStripMenuItem").DropDownItems[1];
+                Assert.Equal("Dutch", dutch.Text);
+                Answer(null);
+                dutch.PerformClick();
+                Assert.Contains(Strings.Get("frmMain", "MustRestartProgrammingTool"), m_Messages);
+                AppConfig config = new AppConfig();
+                config.Load();
+                Assert.Equal("dutch", config.ActiveLanguage);
+            }
+            finally
+            {
+                File.Delete(Path.Combine(texts, "dutch.xml"));
+                Directory.Delete(dir, true);
+                Strings.SetLanguage(string.Empty);
+            }
+        }
+    }
+}

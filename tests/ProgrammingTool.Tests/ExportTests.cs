@@ -22,8 +22,6 @@ namespace ProgrammingTool.Tests
             // The panel's plug-in fills in the values a programming file holds, as manager.Clear() does with it.
             ((VersionPlugIn.IVersionPlugIn)Assembly.Load("V10008").CreateInstance("VersionPlugIn.VersionPlugIn"))
                 .readDefaultProgrammingData(manager.ProgrammingDataSet, "english");
-            // The writers take this value as an index into the timeout list; V10008's default (20) is none.
-            manager.writeGeneralData("SysOptionsConnectionTimeout", "1");
             manager.writeGeneralData("Contact1Name", "Alice Example");
             manager.writeGeneralData("Contact1Mobile", "0501234567");
             SetZone(manager, "Keyfob", 0, "DeviceName", "Front Fob");

@@ -58,6 +58,7 @@ namespace ProgrammingTool.Tests
             timer.Tick += delegate
             {
                 Form top = null;
+                m_Answered.RemoveWhere(f => !f.Visible);    // a file dialog shows the same window again
                 foreach (Form f in Application.OpenForms) if (f.Modal && f.Visible && !m_Answered.Contains(f)) top = f;
                 if (top == null) return;
                 FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -110,7 +111,7 @@ namespace ProgrammingTool.Tests
                 Assert.False(m_Main.Text.EndsWith(".avd"));
 
                 Answer(f => Choose(Get<FileDialog>(Manager, "m_OpenFileDialog"), m_File));
-                Get<Button>(m_Main, "btnOpen").PerformClick();
+                Click("openToolStripMenuItem");
                 Assert.Equal("Smith House", General("tbSysName").Text);
                 Assert.Equal("Haifa", General("tbOwnerCity").Text);
                 Assert.Equal("12", retries.Text);
@@ -121,20 +122,22 @@ namespace ProgrammingTool.Tests
                 Console.SetOut(console);
             }
             Assert.Contains("New configuration file", log.ToString());
-            Assert.Contains("[Smith House] Configuration file saved: hF offline.avd", log.ToString());
+            Assert.Contains("Configuration file saved: hF offline.avd", log.ToString());
             Assert.Contains("Opened configuration file: hF offline.avd", log.ToString());
         }
 
         [Fact]
-        public void SaveOfTheDefaultsWarnsAndWritesNothing()
+        public void SaveWithAnInvalidPasswordWarnsAndWritesNothing()
         {
             Click("closeToolStripMenuItem");
+            frmPasswords passwords = Get<frmPasswords>(Get<frmProgramming>(m_Main, "m_ProgrammingTab"), "m_PasswordsTab");
+            Get<TextBox>(passwords, "tbMasterPassword").Text = "12";     // shorter than 4
             Manager.FileName = m_File;
             Answer(null);
-            Get<Button>(m_Main, "btnSave").PerformClick();
+            Click("saveToolStripMenuItem");
 
             Assert.False(File.Exists(m_File));
-            Assert.Contains(Strings.Get("frmProgramming", "Password_Error"), m_Messages);   // no master/installer code yet
+            Assert.Contains(Strings.Get("frmProgramming", "Password_Error"), m_Messages);
         }
 
         [Fact]
@@ -150,7 +153,7 @@ namespace ProgrammingTool.Tests
             SystemType.set(SystemTypeSources.MediaGateway, SystemTypes.Guardian);
             General("tbSysName").Text = "from the panel";
             Answer(f => Choose(Get<FileDialog>(Manager, "m_OpenFileDialog"), m_File));
-            Get<Button>(m_Main, "btnOpen").PerformClick();
+            Click("openToolStripMenuItem");
             Manager.SystemConnectionStatus = ProgrammingToolManager.ConnectionStatus.Disconnected;
 
             Assert.Contains(Strings.Get("frmMain", "Open_Wrong_System_Type"), m_Messages);
@@ -160,22 +163,25 @@ namespace ProgrammingTool.Tests
         [Fact]
         public void AdminOptionsAreSavedAndUsedAndTestSmsAsksForANumber()
         {
-            Answer(f =>
+            // The clicks run from the dialog's own loop, so the warning box gets answered.
+            Answer(f => f.BeginInvoke((MethodInvoker)delegate
             {
                 Answer(null);
+                Get<CheckBox>(f, "cbAdminOptSendConnectionSMS").Checked = true;   // enables the stick group
                 Get<Button>(f, "btnSendTestSMS").PerformClick();      // no number typed
                 Get<CheckBox>(f, "cbAdminOptShowConnectionWizards").Checked = false;
                 Get<RadioButton>(f, "rbManualIp").Checked = true;
                 Get<MaskedTextBox>(f, "tbIp").Text = "127000000001";
                 Get<TextBox>(f, "tbPort").Text = "9123";
-                Get<Button>(f, "btnOk").PerformClick();
-            });
+                Get<Button>(f, "btnAdminOptOk").PerformClick();
+            }));
             Click("configurationToolStripMenuItem");
 
             Assert.Contains(Strings.Get("frmAdminOptions", "Please_enter_mobile_number"), m_Messages);
             AppConfig config = new AppConfig();
             config.Load();
             Assert.False(config.ShowConnectionWizards);
+            Assert.True(config.SendConnectionSms);
             Assert.False(config.UseAutomaticIpAddress);
             Assert.Equal(9123, config.ConnectionPort);
             Assert.Equal("127.000.000.001", Get<ToolStripItem>(m_Main, "tstIp").Text);

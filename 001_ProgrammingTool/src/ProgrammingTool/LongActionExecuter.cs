@@ -27,6 +27,11 @@ namespace ProgrammingTool
         private DateTime m_Start;
         private int m_MaxTime;
         private volatile bool m_Canceled;
+        private volatile bool m_Done;
+        // Dialogs open on the UI thread. Under Mono only the innermost modal loop can end, so a
+        // dialog closes once its function is done and no dialog opened after it is still open.
+        private static int s_Open;
+        private int m_Level;
 
         public void runAction(BaseActionFunction a_Function, string a_Text, Animation a_Animation, int a_MaxTime)
         {
@@ -72,6 +77,8 @@ namespace ProgrammingTool
             {
                 if (m_MaxTime > 0)
                     progressBar.Value = (int)Math.Min(100, (DateTime.Now - m_Start).TotalSeconds * 100 / m_MaxTime);
+                if (m_Done && m_Level == s_Open)
+                    m_Form.Close();
             };
 
             m_Form.Shown += delegate
@@ -86,14 +93,16 @@ namespace ProgrammingTool
                     }
                     finally
                     {
-                        m_Form.BeginInvoke(new MethodInvoker(m_Form.Close));
+                        m_Done = true;
                     }
                 });
                 worker.IsBackground = true;
                 worker.Start();
             };
 
+            m_Level = ++s_Open;
             m_Form.ShowDialog();
+            s_Open--;
             timer.Dispose();
             m_Form.Dispose();
         }

@@ -54,6 +54,7 @@ namespace ProgrammingTool
             l_AppConfig.Load();
             l_AppConfig.LastLoggedInUserName = a_UserName;
             l_AppConfig.Save();
+            PtLog.WriteLine(string.Empty, "User " + a_UserName + " logged in");
             return true;
         }
 

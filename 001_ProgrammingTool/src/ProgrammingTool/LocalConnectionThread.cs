@@ -96,10 +96,10 @@ namespace ProgrammingTool
         {
             a_DriveLetter = string.Empty;
             DriveInfo[] driveInfo = DriveInfo.GetDrives();
+            // Mono on Unix reports no drive as Removable and names a drive by its mount path, which then takes the letter's place
+            bool unix = (Environment.OSVersion.Platform == PlatformID.Unix);
             for (int i = 0; i < driveInfo.Length; ++i)
             {
-                // Mono on Unix reports no drive as Removable and names a drive by its mount path, which then takes the letter's place
-                bool unix = (Environment.OSVersion.Platform == PlatformID.Unix);
                 if ((true == driveInfo[i].IsReady) && (unix || DriveType.Removable == driveInfo[i].DriveType) && (driveInfo[i].TotalSize <= MgwDriveSize))
                 {
                     a_DriveLetter = unix ? driveInfo[i].Name : driveInfo[i].Name.Remove(2); // remove the sub directory "\"

@@ -37,7 +37,11 @@ namespace VersionPlugIn
 		/// <summary>
 		///  This is used when the version is &lt;=020900 - so there will be no limitations on the GUI
 		/// </summary>
-		NotRelevant
+		NotRelevant,
+		STAR,
+		SiennaNvsPanel,
+		Restricted,
+		RF1Green
 	}
 
 	/// <summary>

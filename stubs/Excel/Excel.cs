@@ -3,7 +3,7 @@
 // texts, merges, drop-down lists and borders written into it; Workbook.SaveAs writes them to the file as plain
 // text: the cells as tab-separated rows from A1 on, then one line per merged area ("Merged<TAB>B5:C5"), list
 // ("List<TAB>B7:B29<TAB>Yes,No") and border setting ("Borders<TAB>A4:Q30<TAB>xlEdgeTop<TAB>xlContinuous<TAB>xlMedium").
-// Pictures, fonts, widths, alignment and page setup are kept only in memory.
+// Fonts, widths, alignment and page setup are kept only in memory; Paste ignores the pictures on the clipboard.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -971,7 +971,7 @@ namespace ProgrammingTool
 
         public bool isDateTimeAvailable()
         {
-            return isVersionEqualOrNewer(c_VersionAlarmViewTime);
+            return isVersionEqualOrNewer(c_VersionAlarmViewTime) || (SystemConnectionStatus == ConnectionStatus.RemoteConnection && SystemType.getActive() == SystemTypes.STAR);
         }
 
         private void ChannelDisconnected()

@@ -48,7 +48,7 @@ namespace ProgrammingTool
             m_TableFont = new Font(m_bfTimes, 8);
             // Blue bold text marks every row and column label, including the colspan and rowspan
             // group headers, so labels stand apart from the 8pt values.
-            m_TableHeaderFont = new Font(m_bfTimes, 9, Font.BOLD, new BaseColor(0, 0, 255));
+            m_TableHeaderFont = new Font(m_bfTimes, 9, Font.BOLD, BaseColor.Blue);
 
             // All tables are left-aligned so tables of different width percentages line up on the
             // left margin.

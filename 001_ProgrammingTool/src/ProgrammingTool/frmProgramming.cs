@@ -655,8 +655,16 @@ namespace ProgrammingTool
             loadGUI(GuiXml, ElemPath + "/" + m_CommunicationTab.Name, m_CommunicationTab);
             loadGUI(GuiXml, ElemPath + "/" + m_SystemOptionsTab.Name, m_SystemOptionsTab);
 
-            // Setting Checked triggers setFormState to embed the starting tab.
-            btnZonesTab.Checked = true;
+            // The starting tab depends on the system type; setting Checked triggers setFormState
+            // to embed that tab.
+            if (SystemType.getActive() == SystemTypes.SiennaNvsPanel)
+            {
+                btnVideoZonesTab.Checked = true;
+            }
+            else
+            {
+                btnZonesTab.Checked = true;
+            }
         }
 
         public void loadVersionDrivenGui(SysVerForControlsVisibility a_Ver)

@@ -117,8 +117,8 @@ namespace ProgrammingTool
         }
 
         /// <summary>
-        /// The timeouts offered come from the system's GUI layout (Element list of the combo); a
-        /// stored timeout that is not among them leaves no item selected and does not fit.
+        /// The timeouts offered are those the constructor adds; a stored timeout that is not among
+        /// them leaves no item selected and does not fit.
         /// </summary>
         public bool isSupervisionFitsPanelVersion()
         {

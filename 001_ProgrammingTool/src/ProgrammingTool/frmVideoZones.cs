@@ -364,13 +364,21 @@ namespace ProgrammingTool
         #endregion User Events
 
         /// <summary>
-        /// The Siren column is shown for every system type.
+        /// Checked each time the form is shown, not only once, so that the Siren column follows the
+        /// active system type at that moment. It is hidden only for Restricted systems.
         /// </summary>
         private void frmVideoZones_VisibleChanged(object sender, EventArgs e)
         {
             if (this.Visible)
             {
-                mtDataGrid1.Columns["DeviceSiren"].Visible = true;
+                if (SystemType.getActive() == SystemTypes.Restricted)
+                {
+                    mtDataGrid1.Columns["DeviceSiren"].Visible = false;
+                }
+                else
+                {
+                    mtDataGrid1.Columns["DeviceSiren"].Visible = true;
+                }
             }
         }
 	}

@@ -307,13 +307,26 @@ namespace ProgrammingTool
         #endregion
 
         /// <summary>
-        /// The siren column is shown for every system type.
+        /// Siren visibility is set again each time the tab is shown, because the active system type
+        /// can change while the form stays open.
         /// </summary>
         private void frmWiredZones_VisibleChanged(object sender, EventArgs e)
         {
             if (Visible)
             {
-                mtDataGrid1.Columns[DeviceSiren.Name].Visible = true;
+                // Only the RF1Green system type hides the siren column. Every other type shows it
+                // again, so a column hidden earlier comes back after a switch.
+                if (VersionPlugIn.SystemType.getActive() == VersionPlugIn.SystemTypes.RF1Green)
+                {
+                    // The column is looked up by its Name, so renaming the column in the designer
+                    // still keeps this lookup working.
+                    mtDataGrid1.Columns[DeviceSiren.Name].Visible = false;
+
+                }
+                else
+                {
+                    mtDataGrid1.Columns[DeviceSiren.Name].Visible = true;
+                }
             }
     }
     }

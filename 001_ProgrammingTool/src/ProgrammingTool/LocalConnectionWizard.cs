@@ -107,7 +107,9 @@ namespace ProgrammingTool
                 new LocalConnectionThread.LocalConnectionStatusChange(
                 ConnectionStatusChange);
             // Subscribe before Start so that a status change raised straight after starting is not
-            // missed.
+            // missed. The step can be entered again after Back, so any earlier subscription goes first.
+            m_ConnectionThread.OnStatusChange -=
+                m_LocalConnectionStatusChangeHandler;
             m_ConnectionThread.OnStatusChange +=
                 m_LocalConnectionStatusChangeHandler;
             m_ConnectionThread.Start();

@@ -51,6 +51,7 @@ namespace ProgrammingTool
         public void runAction(BaseActionFunction a_Function, string a_Text, Animation a_Animation, ActionButton a_Button, int a_MaxTime, object a_Obj)
         {
             m_MaxTime = a_MaxTime;
+            m_Done = m_Canceled = false;
             m_Form = new Form();
             m_Form.Text = Strings.Get("Miscellaneous", "Programming_Tool");
             m_Form.FormBorderStyle = FormBorderStyle.FixedDialog;

@@ -456,6 +456,7 @@ namespace ProgrammingTool
             }
 
             tbAvdFolder.Text = m_AppConfig.AvdFolder;
+            m_OpenedValues = getSettingValues();
         }
 
 
@@ -579,11 +580,32 @@ namespace ProgrammingTool
         }
 
 
+        /// <summary>
+        /// Each setting whose value differs from the one the dialog opened with gets an audit line
+        /// with its old and new value.
+        /// </summary>
         private void addChangesToLog()
         {
+            string[] values = getSettingValues();
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (values[i] != m_OpenedValues[i])
+                {
+                    PtLog.WriteLine(string.Empty, "Admin option " + c_SettingNames[i] + " changed from " + m_OpenedValues[i] + " to " + values[i]);
+                }
+            }
         }
 
-        
+        private static readonly string[] c_SettingNames = { "Show connection wizards", "Connection port", "Send connection SMS",
+            "Reconnect after exit programming", "Manual IP address", "Fixed IP address", "GSM stick type", "GSM stick name", "AVD folder" };
+        private string[] m_OpenedValues;
+
+        private string[] getSettingValues()
+        {
+            return new string[] { cbAdminOptShowConnectionWizards.Checked.ToString(), tbPort.Text, cbAdminOptSendConnectionSMS.Checked.ToString(),
+                cbAdminOptReconnectEnable.Checked.ToString(), rbManualIp.Checked.ToString(), tbIp.Text, Convert.ToString(cmbxGsmStickType.SelectedItem),
+                Convert.ToString(cmbxGsmStickName.SelectedItem), tbAvdFolder.Text };
+        }
 
         private void btnAvdFolderBrowse_Click(object sender, EventArgs e)
         {

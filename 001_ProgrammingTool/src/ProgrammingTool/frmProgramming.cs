@@ -112,11 +112,12 @@ namespace ProgrammingTool
 
         /// <summary>
         /// Connection changes can be raised off the UI thread. Invoke re-enters on the UI thread
-        /// before controls are touched.
+        /// before controls are touched. A closed dialog has no handle to invoke on (Mono still
+        /// reports InvokeRequired then), so its buttons are set directly, as .NET does.
         /// </summary>
         private void OnConnectionStateChanged()
         {
-            if (InvokeRequired)
+            if (InvokeRequired && IsHandleCreated)
             {
                 Invoke(new ProgrammingToolManager.ConnectionStateChanged(OnConnectionStateChanged));
                 return;
@@ -601,6 +602,16 @@ namespace ProgrammingTool
         /// </summary>
         private void frmProgramming_Shown(object sender, EventArgs e)
         {
+            // Mono's ShowDialog disables every open form, also the forms shown inside this dialog
+            // before it opened (the starting tab, the custom operators); .NET leaves them enabled.
+            foreach (Form form in Application.OpenForms)
+            {
+                if (Contains(form) || m_CommunicationTab.Contains(form))
+                {
+                    form.Enabled = true;
+                }
+            }
+
             if (btnWrite.Enabled)
             {
                 checkUserValues();

@@ -29,7 +29,7 @@ namespace ProgrammingTool.Tests
             return manager;
         }
 
-        static void SetZone(ProgrammingToolManager manager, string type, int index, string param, string value)
+        internal static void SetZone(ProgrammingToolManager manager, string type, int index, string param, string value)
         {
             manager.ProgrammingDataSet.Tables["ZonesAndPeripherals"]
                 .Select("Type='" + type + "' AND Index='" + index + "' AND ParamName='" + param + "'").Single()["ParamValue"] = value;
@@ -67,7 +67,7 @@ namespace ProgrammingTool.Tests
         }
 
         // The text of a cell (column A to Z) in the stand-in workbook's tab-separated rows.
-        static string Cell(string[] lines, string column, int row)
+        internal static string Cell(string[] lines, string column, int row)
         {
             string[] cells = lines[row - 1].Split('\t');
             int col = column[0] - 'A';
@@ -90,21 +90,6 @@ namespace ProgrammingTool.Tests
             Assert.Contains("|0501234567|", text);
             Assert.Contains("|Front Fob|", text);
             Assert.Contains("|Kitchen Door|", text);
-        }
-
-        [Fact]
-        public void ExcelFullExportHoldsTheValues()
-        {
-            ProgrammingToolManager manager = Manager();
-            string file = Path.Combine(Path.GetTempPath(), "pt-export-full.xls");
-
-            Assert.True(new PtExcelWriter().ExportConfigurationFull(file, manager));
-
-            string[] lines = File.ReadAllLines(file);
-            Assert.Equal("Alice Example", Cell(lines, "D", 74));
-            Assert.Equal("0501234567", Cell(lines, "D", 75));
-            Assert.Equal("Front Fob", Cell(lines, "D", 46));
-            Assert.Equal("Kitchen Door", Cell(lines, "D", 9));
         }
 
         [Fact]

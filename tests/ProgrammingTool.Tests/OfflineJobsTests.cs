@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -33,7 +34,7 @@ namespace ProgrammingTool.Tests
             m_Folder.Dispose();
         }
 
-        static T Get<T>(object a_Owner, string a_Field)
+        internal static T Get<T>(object a_Owner, string a_Field)
         {
             for (Type type = a_Owner.GetType(); ; type = type.BaseType)
             {
@@ -71,6 +72,24 @@ namespace ProgrammingTool.Tests
             timer.Start();
         }
 
+        /// <summary>What a_Job writes to the audit log.</summary>
+        static string Logged(Action a_Job)
+        {
+            StringWriter log = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(log);
+            PtLog.TurnOn();
+            try
+            {
+                a_Job();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return log.ToString();
+        }
+
         [Fact]
         public void NewAsksTheSystemTypeKeepsItAndResetsToTheDefaults()
         {
@@ -91,39 +110,109 @@ namespace ProgrammingTool.Tests
         [Fact]
         public void SavedFileComesBackOnOpenAfterCloseAndTheJobsAreLogged()
         {
-            StringWriter log = new StringWriter();
-            TextWriter console = Console.Out;
-            Console.SetOut(log);
-            PtLog.TurnOn();
-            try
+            frmProgramming programming = Get<frmProgramming>(m_Main, "m_ProgrammingTab");
+            TextBox retries = Get<TextBox>(Get<frmCmsContacts>(programming, "m_CmsContactsTab"), "tbRetriesCount");
+            DataGridView keyfobs = Get<DataGridView>(Get<frmKeyfobs>(programming, "m_KeyfobsTab"), "mtDataGrid1");
+            frmSiren siren = Get<frmSiren>(programming, "m_SirenTab");
+            frmSystemOptions options = Get<frmSystemOptions>(programming, "m_SystemOptionsTab");
+            string log = Logged(() =>
             {
-                TextBox retries = Get<TextBox>(Get<frmCmsContacts>(Get<frmProgramming>(m_Main, "m_ProgrammingTab"), "m_CmsContactsTab"), "tbRetriesCount");
                 Click("closeToolStripMenuItem");
                 General("tbSysName").Text = "Smith House";
                 General("tbOwnerCity").Text = "Haifa";
                 retries.Text = "12";
+                keyfobs.Rows[2].Cells["DeviceName"].Value = "Door";
+                Get<CheckBox>(siren, "cbExtSirenEnabled").Checked = true;
+                Get<TextBox>(siren, "tbExtSirenCutOff").Text = "17";
+                Get<ComboBox>(options, "cbConnectionTimeout").SelectedIndex = 3;
+                Get<TextBox>(options, "tbRemoteAccessCode").Text = "5678";
                 Answer(f => Choose(Get<FileDialog>(Manager, "m_SaveFileDialog"), m_File));
                 Manager.SaveAs();           // what Save As does once checkUserValues passes
                 Assert.NotEqual((byte)'<', File.ReadAllBytes(m_File)[0]);   // encrypted
 
                 Click("closeToolStripMenuItem");
                 Assert.Equal("", General("tbSysName").Text);
+                Assert.NotEqual("Door", keyfobs.Rows[2].Cells["DeviceName"].Value);
                 Assert.False(m_Main.Text.EndsWith(".avd"));
 
                 Answer(f => Choose(Get<FileDialog>(Manager, "m_OpenFileDialog"), m_File));
                 Click("openToolStripMenuItem");
-                Assert.Equal("Smith House", General("tbSysName").Text);
-                Assert.Equal("Haifa", General("tbOwnerCity").Text);
-                Assert.Equal("12", retries.Text);
-                Assert.EndsWith("hF offline.avd", m_Main.Text);
-            }
-            finally
+            });
+            Assert.Equal("Smith House", General("tbSysName").Text);
+            Assert.Equal("Haifa", General("tbOwnerCity").Text);
+            Assert.Equal("12", retries.Text);
+            Assert.Equal("Door", keyfobs.Rows[2].Cells["DeviceName"].Value);
+            Assert.True(Get<CheckBox>(siren, "cbExtSirenEnabled").Checked);
+            Assert.Equal("17", Get<TextBox>(siren, "tbExtSirenCutOff").Text);
+            Assert.Equal(3, Get<ComboBox>(options, "cbConnectionTimeout").SelectedIndex);
+            Assert.Equal("5678", Get<TextBox>(options, "tbRemoteAccessCode").Text);
+            Assert.EndsWith("hF offline.avd", m_Main.Text);
+            Assert.Contains("New configuration file", log);
+            Assert.Contains("Configuration file saved: hF offline.avd", log);
+            Assert.Contains("Opened configuration file: hF offline.avd", log);
+        }
+
+        [Fact]
+        public void ZonesGridTakesAnEditInTheProgrammingDialog()
+        {
+            frmProgramming programming = Get<frmProgramming>(m_Main, "m_ProgrammingTab");
+            DataGridView zones = Get<DataGridView>(Get<frmZones>(programming, "m_RegularZonesTab"), "mtDataGrid1");
+            Form customOperator = Get<Form>(Get<frmCommunication>(programming, "m_CommunicationTab"), "m_CustomOperator1");
+            programming.loadVersionDrivenGui(SysVerForControlsVisibility.v020907);     // Swinger Bypass hidden, as for CONFIG 108
+            bool focused = false, operatorEnabled = false;
+            Answer(dialog =>
             {
-                Console.SetOut(console);
-            }
-            Assert.Contains("New configuration file", log.ToString());
-            Assert.Contains("Configuration file saved: hF offline.avd", log.ToString());
-            Assert.Contains("Opened configuration file: hF offline.avd", log.ToString());
+                focused = zones.Focus();    // under Mono a disabled grid's clicks and keys go elsewhere
+                operatorEnabled = customOperator.Enabled;
+                Rectangle enabled = zones.GetCellDisplayRectangle(zones.Columns["DeviceEnabled"].Index, 1, false);
+                MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, enabled.X + enabled.Width / 2, enabled.Y + enabled.Height / 2, 0);
+                foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                    typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zones, new object[] { click });
+                zones.CurrentCell = zones["DeviceName", 1];
+                zones.BeginEdit(true);
+                zones.EditingControl.Text = "Kitchen";
+                zones.EndEdit();
+                Get<Button>(programming, "btnOK").PerformClick();
+            });
+            Get<RadioButton>(m_Main, "btnProgrammingTab").PerformClick();
+
+            Assert.False(zones.Columns["DeviceSwingerBypass"].Visible);
+            Assert.True(focused && operatorEnabled);
+            Assert.True(ZoneData.getBooleanValue(Manager.ProgrammingDataSet, "RegularZone", 1, "DeviceEnabled"));
+            Assert.Equal("Kitchen", ZoneData.getValue(Manager.ProgrammingDataSet, "RegularZone", 1, "DeviceName"));
+        }
+
+        [Fact]
+        public void AboutOpensFromTheHelpMenuAndIsLogged()
+        {
+            Form about = null;
+            Answer(f => { about = f; f.Close(); });
+            string log = Logged(() => Click("aboutToolStripMenuItem"));
+
+            Assert.IsType<frmAbout>(about);
+            Assert.Contains("Open About dialog", log);
+        }
+
+        [Fact]
+        public void ExportToExcelWithValuesFromTheFileMenuHoldsTheValues()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "hF export.xls");
+            Click("closeToolStripMenuItem");
+            Manager.writeGeneralData("Contact1Name", "Alice Example");
+            Manager.writeGeneralData("Contact1Mobile", "0501234567");
+            ExportTests.SetZone(Manager, "Keyfob", 0, "DeviceName", "Front Fob");
+            ExportTests.SetZone(Manager, "RegularZone", 2, "DeviceName", "Kitchen Door");
+            Answer(f => Choose(Get<FileDialog>(m_Main, "saveFileExportDialog"), file));
+            string log = Logged(() => Click("toExcelFullToolStripMenuItem"));
+
+            string[] lines = File.ReadAllLines(file);
+            File.Delete(file);
+            Assert.Contains(Strings.Get("frmMain", "Export_Succeeded"), m_Messages);
+            Assert.Contains("Export to Excel succeeded", log);
+            Assert.Equal("Alice Example", ExportTests.Cell(lines, "D", 74));
+            Assert.Equal("0501234567", ExportTests.Cell(lines, "D", 75));
+            Assert.Equal("Front Fob", ExportTests.Cell(lines, "D", 46));
+            Assert.Equal("Kitchen Door", ExportTests.Cell(lines, "D", 9));
         }
 
         [Fact]
@@ -175,9 +264,12 @@ namespace ProgrammingTool.Tests
                 Get<TextBox>(f, "tbPort").Text = "9123";
                 Get<Button>(f, "btnAdminOptOk").PerformClick();
             }));
-            Click("configurationToolStripMenuItem");
+            string log = Logged(() => Click("configurationToolStripMenuItem"));
 
             Assert.Contains(Strings.Get("frmAdminOptions", "Please_enter_mobile_number"), m_Messages);
+            Assert.Contains("Admin option Connection port changed from " + m_Folder.Port + " to 9123", log);
+            Assert.Contains("Admin option Send connection SMS changed from False to True", log);
+            Assert.DoesNotContain("Admin option Show connection wizards", log);     // unchanged
             AppConfig config = new AppConfig();
             config.Load();
             Assert.False(config.ShowConnectionWizards);

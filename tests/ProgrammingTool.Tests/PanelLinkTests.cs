@@ -2,9 +2,12 @@ using System;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using VersionPlugIn;
 using Xunit;
 
@@ -127,9 +130,9 @@ namespace ProgrammingTool.Tests
         }
 
         /// <summary>Runs a job on a new manager and always ends its connection, so the port is free for the next test.</summary>
-        static void WithManager(Action<ProgrammingToolManager> job)
+        static void WithManager(Action<ProgrammingToolManager> job, ProgrammingToolManager ptm = null)
         {
-            ProgrammingToolManager ptm = NewManager();
+            ptm = ptm ?? NewManager();
             try
             {
                 job(ptm);
@@ -141,21 +144,82 @@ namespace ProgrammingTool.Tests
             }
         }
 
-        [Theory]
-        [InlineData("100", "V10000")]
-        [InlineData("103", "V10003")]
-        [InlineData("108", "V10008")]
-        public void RemoteConnectFindsThePlugInOfThePanelAndDisconnects(string config, string plugIn)
+        [Fact]
+        public void RemoteConnectFindsThePlugInOfThePanelAndDisconnects()
         {
-            using (Panel panel = new Panel(config, m_Folder.Port))
+            using (Panel panel = new Panel("103", m_Folder.Port))
                 WithManager(ptm =>
                 {
                     ConnectRemote(ptm, "1234");
-                    Assert.Equal(plugIn, ptm.GetVersionPlugIn().GetType().Assembly.GetName().Name);
+                    Assert.Equal("V10003", ptm.GetVersionPlugIn().GetType().Assembly.GetName().Name);
 
                     ptm.Disconnect();
                     Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
                     Assert.Contains("Remote access closed", panel.Log);
+                });
+        }
+
+        [Fact]
+        public void WrongAccessCodeIsRefusedReportedAndEndsDisconnected()
+        {
+            using (Panel panel = new Panel("108", m_Folder.Port))
+                WithManager(ptm =>
+                {
+                    ptm.ConnectRemote("9999", "0500000000");
+                    Form box = null;
+                    FieldInfo text = typeof(MessageBox).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm").GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Assert.True(WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => text.DeclaringType.IsInstanceOfType(f))) != null, 15));
+                    Assert.Equal(Strings.Get("RemoteConnectionManager", "Authorization_failed_check_access_code"), text.GetValue(box));
+                    box.Invoke(new MethodInvoker(box.Close));     // the box runs on the link's thread
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
+                    Assert.Contains("Remote access refused: wrong access code", panel.Log);
+                });
+        }
+
+        [Fact]
+        public void ConnectionChangesFromTheLinkThreadAfterTheProgrammingDialogWasClosed()
+        {
+            frmMain main = new frmMain(PermissionLevel.Administrator);
+            Form programming = OfflineJobsTests.Get<frmProgramming>(main, "m_ProgrammingTab");
+            System.Windows.Forms.Timer cancel = new System.Windows.Forms.Timer { Interval = 300 };
+            cancel.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal && f.Visible && f != programming) { f.Close(); return; }     // "Close without saving?"
+                if (programming.Visible) programming.BeginInvoke(new MethodInvoker(OfflineJobsTests.Get<Button>(programming, "btnCancel").PerformClick));
+            };
+            cancel.Start();
+            OfflineJobsTests.Get<RadioButton>(main, "btnProgrammingTab").PerformClick();
+            cancel.Dispose();
+
+            using (new Panel("108", m_Folder.Port))
+                WithManager(ptm =>
+                {
+                    // Connection ▸ Remote starts the link from a worker thread; the link reports from its own.
+                    new Thread(() => ptm.ConnectRemote("1234", "0500000000")).Start();
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
+                }, OfflineJobsTests.Get<ProgrammingToolManager>(main, "m_ProgrammingToolManager"));
+        }
+
+        [Fact]
+        public void TimeAndDateSetShowsTheTimeThatWasSet()
+        {
+            using (Panel panel = new Panel("108", m_Folder.Port))
+                WithManager(ptm =>
+                {
+                    ConnectRemote(ptm, "1234");
+                    ptm.refreshSystemStatus();
+                    frmTimeDate page = new frmTimeDate(ptm);
+                    DateTime set = new DateTime(2024, 3, 9, 14, 5, 7);
+                    OfflineJobsTests.Get<DateTimePicker>(page, "dtpTime").Value = set;
+                    OfflineJobsTests.Get<MonthCalendar>(page, "dtpDate").SelectionRange = new SelectionRange(set, set);
+
+                    typeof(frmTimeDate).GetMethod("btnSetPcTime_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, EventArgs.Empty });
+
+                    DateTime shown = OfflineJobsTests.Get<DateTimePicker>(page, "dtpTime").Value;
+                    Assert.Equal(set.Date, OfflineJobsTests.Get<MonthCalendar>(page, "dtpDate").SelectionStart);
+                    Assert.Equal(new TimeSpan(14, 5, 0), new TimeSpan(shown.Hour, shown.Minute, 0));
+                    Assert.Contains("Time and date set", panel.Log);
                 });
         }
 

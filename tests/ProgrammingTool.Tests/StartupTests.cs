@@ -13,21 +13,6 @@ namespace ProgrammingTool.Tests
         static readonly string ExeDir = Path.GetDirectoryName(Application.ExecutablePath);
 
         [Fact]
-        public void MissingUsersFileGivesDefaultAdminAndRefusesWrongPassword()
-        {
-            File.Delete(Path.Combine(ExeDir, "users.bin"));
-            new UserAccounts();     // creates and saves the default account
-
-            PermissionLevel level = PermissionLevel.None;
-            UserAccounts saved = new UserAccounts();    // read back from users.bin
-            Assert.True(saved.GetPermissionLevel("admin", "admin", ref level));
-            Assert.Equal(PermissionLevel.Administrator, level);
-            Assert.False(saved.GetPermissionLevel("admin", "wrong", ref level));
-            Assert.Equal(PermissionLevel.None, level);
-            File.Delete(Path.Combine(ExeDir, "users.bin"));
-        }
-
-        [Fact]
         public void LanguageFileOfAnotherMajorVersionFallsBackToBuiltInStrings()
         {
             string file = Path.Combine(ExeDir, "Texts", "oldversion.xml");

@@ -183,6 +183,26 @@ namespace ProgrammingTool.Tests
         }
 
         [Fact]
+        public void ConnectionChangesFromTheLinkThreadAfterTheProgrammingDialogWasClosed()
+        {
+            // Cancel runs from the dialog's own loop, so a "close without saving?" box gets answered.
+            Answer(f => f.BeginInvoke(new MethodInvoker(Get<Button>(f, "btnCancel").PerformClick)));
+            Get<RadioButton>(m_Main, "btnProgrammingTab").PerformClick();
+
+            using (new Panel("108", m_Folder.Port))
+                try
+                {
+                    // Connection ▸ Remote starts the link from a worker thread; the link reports from its own.
+                    new System.Threading.Thread(() => Manager.ConnectRemote("1234", "0500000000")).Start();
+                    Assert.True(PanelLinkTests.WaitFor(() => Manager.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
+                }
+                finally
+                {
+                    Manager.Disconnect();
+                }
+        }
+
+        [Fact]
         public void AboutOpensFromTheHelpMenuAndIsLogged()
         {
             Form about = null;

@@ -115,7 +115,7 @@ namespace ProgrammingTool.Tests
             return ptm;
         }
 
-        static bool WaitFor(Func<bool> condition, int seconds)
+        internal static bool WaitFor(Func<bool> condition, int seconds)
         {
             for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(200))
                 if (condition())
@@ -130,9 +130,9 @@ namespace ProgrammingTool.Tests
         }
 
         /// <summary>Runs a job on a new manager and always ends its connection, so the port is free for the next test.</summary>
-        static void WithManager(Action<ProgrammingToolManager> job, ProgrammingToolManager ptm = null)
+        static void WithManager(Action<ProgrammingToolManager> job)
         {
-            ptm = ptm ?? NewManager();
+            ProgrammingToolManager ptm = NewManager();
             try
             {
                 job(ptm);
@@ -174,31 +174,6 @@ namespace ProgrammingTool.Tests
                     Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
                     Assert.Contains("Remote access refused: wrong access code", panel.Log);
                 });
-        }
-
-        [Fact]
-        public void ConnectionChangesFromTheLinkThreadAfterTheProgrammingDialogWasClosed()
-        {
-            frmMain main = new frmMain(PermissionLevel.Administrator);
-            Form programming = OfflineJobsTests.Get<frmProgramming>(main, "m_ProgrammingTab");
-            System.Windows.Forms.Timer cancel = new System.Windows.Forms.Timer { Interval = 300 };
-            cancel.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal && f.Visible && f != programming) { f.Close(); return; }     // "Close without saving?"
-                if (programming.Visible) programming.BeginInvoke(new MethodInvoker(OfflineJobsTests.Get<Button>(programming, "btnCancel").PerformClick));
-            };
-            cancel.Start();
-            OfflineJobsTests.Get<RadioButton>(main, "btnProgrammingTab").PerformClick();
-            cancel.Dispose();
-
-            using (new Panel("108", m_Folder.Port))
-                WithManager(ptm =>
-                {
-                    // Connection ▸ Remote starts the link from a worker thread; the link reports from its own.
-                    new Thread(() => ptm.ConnectRemote("1234", "0500000000")).Start();
-                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
-                }, OfflineJobsTests.Get<ProgrammingToolManager>(main, "m_ProgrammingToolManager"));
         }
 
         [Fact]

@@ -26,6 +26,7 @@ namespace Panel
         private static int m_DateTimeFormat;                    // bits as last set by the program
         private static Dictionary<string, byte[]> m_Staged;     // files written in the open programming session
         private static int m_Sequence;
+        private static bool m_CloseLink;                        // the panel ends the link after the reply: a restart or a disarm
 
         public static int Main(string[] args)
         {
@@ -222,6 +223,11 @@ namespace Panel
                     {
                         stream.Write(reply, 0, reply.Length);
                     }
+                    if (m_CloseLink)
+                    {
+                        m_CloseLink = false;
+                        return;
+                    }
                 }
             }
         }
@@ -297,7 +303,7 @@ namespace Panel
                     ok = data.Substring(2, Hex(data.Substring(0, 2))) == RemoteAccessCode();
                     Log(ok ? "Remote access granted" : "Remote access refused: wrong access code");
                     return Frame((ok ? "63" : "64") + sequence, null);
-                case 0x01: m_Arming = 0; Log("Disarmed"); break;
+                case 0x01: m_Arming = 0; Log("Disarmed"); m_CloseLink = IsConfig("108"); break;   // a CONFIG 108 panel ends the link
                 case 0x02: m_Arming = 1; Log("Armed away"); break;
                 case 0x03: m_Arming = 2; Log("Armed home"); break;
                 case 0x04: m_Arming = 3; Log("Armed partial"); break;
@@ -374,8 +380,10 @@ namespace Panel
             else
             {
                 File.WriteAllBytes(StorePath(name), content);
+                // A CONFIG 100 panel has no programming session: it restarts once the program has sent pswds.xml.
+                m_CloseLink = IsConfig("100") && StorePath(name) == StorePath("pswds.xml");
             }
-            Log("File " + name + " written");
+            Log("File " + name + " written" + (m_CloseLink ? ", restarting" : string.Empty));
             return true;
         }
 
@@ -414,11 +422,16 @@ namespace Panel
                 int status = (on ? 1 : 0) | ((m_Bypass & (1u << zone)) != 0 ? 2 : 0);
                 sb.Append(X2(status) + (on ? "03" : "00") + (on ? "C4" : "00"));
             }
-            if (File.ReadAllText(StorePath("version.txt")).ToUpperInvariant().Contains("CONFIG:108"))
+            if (IsConfig("108"))
             {
                 sb.Append("00" + "01" + "00" + "01");
             }
             return sb.ToString();
+        }
+
+        private static bool IsConfig(string config)
+        {
+            return File.ReadAllText(StorePath("version.txt")).ToUpperInvariant().Contains("CONFIG:" + config);
         }
 
         // 0x16: system option bits 0..2 of GenSettings/Opt as 00/01 pairs, then the user-enable mask (UsrAccEn).

@@ -129,6 +129,15 @@ namespace ProgrammingTool.Tests
             Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.RemoteConnection, 15));
         }
 
+        /// <summary>Waits for the program's message box with a_Text and closes it on the thread that shows it (the link's).</summary>
+        static void CloseMessageBox(string a_Text)
+        {
+            FieldInfo text = typeof(MessageBox).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm").GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Form box = null;
+            Assert.True(WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => text.DeclaringType.IsInstanceOfType(f) && a_Text.Equals(text.GetValue(f)))) != null, 15));
+            box.Invoke(new MethodInvoker(box.Close));
+        }
+
         /// <summary>Runs a job on a new manager and always ends its connection, so the port is free for the next test.</summary>
         static void WithManager(Action<ProgrammingToolManager> job)
         {
@@ -166,11 +175,7 @@ namespace ProgrammingTool.Tests
                 WithManager(ptm =>
                 {
                     ptm.ConnectRemote("9999", "0500000000");
-                    Form box = null;
-                    FieldInfo text = typeof(MessageBox).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm").GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Assert.True(WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => text.DeclaringType.IsInstanceOfType(f))) != null, 15));
-                    Assert.Equal(Strings.Get("RemoteConnectionManager", "Authorization_failed_check_access_code"), text.GetValue(box));
-                    box.Invoke(new MethodInvoker(box.Close));     // the box runs on the link's thread
+                    CloseMessageBox(Strings.Get("RemoteConnectionManager", "Authorization_failed_check_access_code"));
                     Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
                     Assert.Contains("Remote access refused: wrong access code", panel.Log);
                 });
@@ -219,7 +224,7 @@ namespace ProgrammingTool.Tests
                     ptm.refreshSystemStatus();
                     Assert.Equal(TSystemArmingState.Disarmed, ptm.systemArmingState);
 
-                    foreach (TSystemArmingState state in new[] { TSystemArmingState.ArmAway, TSystemArmingState.ArmHome, TSystemArmingState.ArmPartial, TSystemArmingState.Disarmed })
+                    foreach (TSystemArmingState state in new[] { TSystemArmingState.ArmAway, TSystemArmingState.ArmHome, TSystemArmingState.ArmPartial })
                     {
                         ptm.systemArmingState = state;
                         ptm.refreshSystemStatus();
@@ -247,20 +252,29 @@ namespace ProgrammingTool.Tests
                     string logFile = Path.Combine(panel.Folder, "log.txt");
                     ptm.systemReadLogFile(logFile);
                     string log = File.ReadAllText(logFile);
-                    foreach (string text in new[] { "Armed away", "Armed home", "Armed partial", "Disarmed", "Zone bypass set to 00000005", "Siren stopped", "Communication stopped", "Time and date set" })
+                    foreach (string text in new[] { "Armed away", "Armed home", "Armed partial", "Zone bypass set to 00000005", "Siren stopped", "Communication stopped", "Time and date set" })
                         Assert.Contains(text, log);
 
                     ptm.systemClearLog();
                     File.Delete(logFile);
                     ptm.systemReadLogFile(logFile);
                     Assert.False(File.Exists(logFile));
+
+                    // Last: a CONFIG 108 panel ends the link after a disarm, as V10008's isDisconnectAfterDisarm says.
+                    ptm.systemArmingState = TSystemArmingState.Disarmed;
+                    Assert.Equal(TSystemArmingState.Disarmed, ptm.systemArmingState);
+                    CloseMessageBox(Strings.Get("RemoteConnectionThread", "Lost_Connection_Disconnecting"));
+                    Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
+                    Assert.Contains("Disarmed", panel.Log);
                 });
         }
 
-        [Fact]
-        public void ConfigurationWrittenWithReconnectIsReadBackAfterThePanelReconnects()
+        [Theory]
+        [InlineData("100")]     // V10000 writes both files directly; the panel restarts and ends the link
+        [InlineData("108")]     // V10008 writes in a programming session and commits; the program ends the link
+        public void ConfigurationWrittenWithReconnectIsReadBackAfterThePanelReconnects(string config)
         {
-            using (Panel panel = new Panel("108", m_Folder.Port))
+            using (Panel panel = new Panel(config, m_Folder.Port))
                 WithManager(ptm =>
                 {
                     ConnectRemote(ptm, "1234");
@@ -270,6 +284,8 @@ namespace ProgrammingTool.Tests
 
                     ptm.writeGeneralData("SysOptionsEntryDelay", "45");
                     Assert.True(plugIn.writeProgrammingData(ptm.ProgrammingDataSet, true));
+                    if (config == "100")
+                        CloseMessageBox(Strings.Get("RemoteConnectionThread", "Lost_Connection_Disconnecting"));
                     Assert.True(WaitFor(() => ptm.SystemConnectionStatus == ProgrammingToolManager.ConnectionStatus.Disconnected, 15));
 
                     // The program relistens 20 s later (not waited for here); the panel reconnects by itself.
@@ -278,7 +294,7 @@ namespace ProgrammingTool.Tests
                     ptm.writeGeneralData("SysOptionsEntryDelay", "0");
                     Assert.True(ptm.GetVersionPlugIn().readProgrammingData(ptm.ProgrammingDataSet));
                     Assert.Equal("45", ptm.readGeneralValue("SysOptionsEntryDelay"));
-                    Assert.Contains("Programming committed", panel.Log);
+                    Assert.Contains(config == "100" ? "pswds.xml written, restarting" : "Programming committed", panel.Log);
                 });
         }
 

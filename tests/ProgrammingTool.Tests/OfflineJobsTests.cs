@@ -52,8 +52,8 @@ namespace ProgrammingTool.Tests
             Get<Button>(a_Dialog, "openSaveButton").PerformClick();
         }
 
-        /// <summary>Message boxes are noted and closed; the first other modal window goes to a_Reply.</summary>
-        void Answer(Action<Form> a_Reply)
+        /// <summary>Message boxes are noted and closed (Yes for the text a_Yes); the first other modal window goes to a_Reply.</summary>
+        void Answer(Action<Form> a_Reply, string a_Yes = null)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -65,7 +65,9 @@ namespace ProgrammingTool.Tests
                 FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text == null && a_Reply == null) return;
                 m_Answered.Add(top);
-                if (text != null) { m_Messages.Add((string)text.GetValue(top)); top.Close(); }
+                if (text != null && a_Yes != null && a_Yes.Equals(text.GetValue(top)))
+                    top.DialogResult = DialogResult.Yes;
+                else if (text != null) { m_Messages.Add((string)text.GetValue(top)); top.Close(); }
                 else { Action<Form> reply = a_Reply; a_Reply = null; reply(top); }
             };
             m_Timers.Add(timer);
@@ -200,6 +202,51 @@ namespace ProgrammingTool.Tests
                 {
                     Manager.Disconnect();
                 }
+        }
+
+        [Theory]
+        [InlineData("100", false)]  // remote: the custom operator's MMS port comes from the default data set
+        [InlineData("108", true)]   // local: the panel's SIM operators are checked when the dialog opens
+        public void ProgrammingDialogAfterAReadOpensAndCancelsWithoutAWarning(string config, bool local)
+        {
+            if (local && Environment.UserName != "root")
+                return; // skipped: mounting the panel's tmpfs drive needs root
+            string mount = Path.Combine(Path.GetTempPath(), "panel-mount-" + Guid.NewGuid().ToString("N"));
+            Panel panel = null;
+            Assert.NotEqual(IntPtr.Zero, m_Main.Handle);   // the link's reports go to the window's thread, as in the program
+            Answer(null, Strings.Get("frmMain", "Read_After_Connection_Question"));
+            try
+            {
+                if (local)
+                {
+                    Directory.CreateDirectory(mount);
+                    Assert.True(PanelLinkTests.Exec("mount", "-t tmpfs -o size=1m /dev/testpanel " + mount));
+                    Panel.Run(mount + " --config " + config + " --local");
+                }
+                else
+                {
+                    panel = new Panel(config, m_Folder.Port);
+                    General("tbSysRemoteAccessCode").Text = "1234";
+                }
+                // The Local or Remote button (hidden with its window, so its handler is called)
+                typeof(frmMain).GetMethod(local ? "btnLocalConnection_Click" : "btnRemoteConnection_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m_Main, new object[] { null, EventArgs.Empty });
+                Assert.True(Manager.SystemConnectionStatus >= ProgrammingToolManager.ConnectionStatus.LocalConnection, string.Join("|", m_Messages));
+                Answer(f => f.BeginInvoke(new MethodInvoker(Get<Button>(f, "btnCancel").PerformClick)));
+                Get<RadioButton>(m_Main, "btnProgrammingTab").PerformClick();
+
+                Assert.DoesNotContain(Strings.Get("frmCommunication", "Custom_Empty_Confirmation"), m_Messages);
+                Assert.DoesNotContain(Strings.Get("frmProgramming", "CancelDialogConfirmation"), m_Messages);
+            }
+            finally
+            {
+                Manager.Disconnect();
+                panel?.Dispose();
+                if (local)
+                {
+                    PanelLinkTests.Exec("umount", "-l " + mount);
+                    Directory.Delete(mount, true);
+                }
+            }
         }
 
         [Fact]

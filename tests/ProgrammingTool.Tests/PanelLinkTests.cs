@@ -332,7 +332,7 @@ namespace ProgrammingTool.Tests
             }
         }
 
-        static bool Exec(string file, string arguments)
+        internal static bool Exec(string file, string arguments)
         {
             using (Process p = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardError = true }))
             {

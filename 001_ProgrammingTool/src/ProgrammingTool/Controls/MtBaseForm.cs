@@ -62,7 +62,7 @@ namespace ProgrammingTool.Controls
 			/// </summary>
 			~TextsFile() {
 				if (m_DataSetChanged) {
-					System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.OpenOrCreate);
+					System.IO.FileStream fs = new System.IO.FileStream(filename, System.IO.FileMode.Create);
 					m_DataSet.WriteXml(fs);
 					fs.Close();
 				}

@@ -219,7 +219,10 @@ namespace ProgrammingTool.Controls
             {
                 DataRow theRow = theRows[0];
                 if (ia_Indexes.Length > 0)
-                    theRow["ParamValue"] = ia_Indexes[this.SelectedIndex].ToString();
+                {
+                    if (this.SelectedIndex >= 0)
+                        theRow["ParamValue"] = ia_Indexes[this.SelectedIndex].ToString();
+                }
                 else
                     theRow["ParamValue"] = this.SelectedIndex.ToString();
             }  

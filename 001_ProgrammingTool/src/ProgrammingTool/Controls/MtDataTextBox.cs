@@ -429,7 +429,8 @@ namespace ProgrammingTool.Controls
                         needToCheck = true;
                     }
                     value = val;
-                    // Validates using the current Text, before the new value is assigned below.
+                    this.Text = value;
+                    // Validates using the new value, now that it is shown in the box.
                     textValidating(this,new System.ComponentModel.CancelEventArgs());
                 }
             }

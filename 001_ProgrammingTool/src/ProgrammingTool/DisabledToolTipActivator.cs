@@ -14,11 +14,19 @@ namespace ProgrammingTool
             m_ParentContainer = a_ParentContainer;
             gmh.TheMouseMoved += new GlobalMouseHandler.MouseMovedEvent(gmh_TheMouseMoved);
             gmh.TheMouseLeaved += new GlobalMouseHandler.MouseLeavedEvent(gmh_TheMouseLeaved);
+            m_ParentContainer.Disposed += ParentContainer_Disposed;
+            Application.RemoveMessageFilter(gmh);
             Application.AddMessageFilter(gmh);
             m_ToolTip.InitialDelay = 500;
             m_ToolTip.AutoPopDelay = 5000;
             m_ToolTip.ToolTipIcon = ToolTipIcon.Info;
             m_ToolTip.UseAnimation = true;
+        }
+
+        private void ParentContainer_Disposed(object sender, System.EventArgs e)
+        {
+            gmh.TheMouseMoved -= new GlobalMouseHandler.MouseMovedEvent(gmh_TheMouseMoved);
+            gmh.TheMouseLeaved -= new GlobalMouseHandler.MouseLeavedEvent(gmh_TheMouseLeaved);
         }
 
         public void SetToolTip(Control a_Control, string a_Caption)

@@ -295,15 +295,15 @@ namespace ProgrammingTool
         public static bool getBooleanValue (System.Data.DataSet a_DataSet, string a_ParamName)
         {
             string valueStr = GeneralData.getStringValue (a_DataSet, a_ParamName);
-            // The text after the leading quote must be "True" or "False" in any case; anything
-            // else makes bool.Parse throw FormatException.
-            return (valueStr.Length > 0 && bool.Parse (valueStr.Substring (1)));
+            // A non-empty text after the leading quote must be "True" or "False" in any case;
+            // anything else makes bool.Parse throw FormatException.
+            return (valueStr.Length > 1 && bool.Parse (valueStr.Substring (1)));
         }
 
         public static int getIntValue (System.Data.DataSet a_DataSet, string a_ParamName)
         {
             string valueStr = GeneralData.getStringValue (a_DataSet, a_ParamName);
-            if (valueStr.Length > 0)
+            if (valueStr.Length > 1)
             {
                 // Throws FormatException for non-numeric text and OverflowException for values
                 // outside the Int32 range.
@@ -374,13 +374,13 @@ namespace ProgrammingTool
         public static bool getBooleanValue (System.Data.DataSet a_DataSet, string a_ZoneType, int a_Index, string a_ParamName)
         {
             string valueStr = ZoneData.getStringValue (a_DataSet, a_ZoneType, a_Index, a_ParamName);
-            return (valueStr.Length > 0 && bool.Parse (valueStr.Substring (1)));
+            return (valueStr.Length > 1 && bool.Parse (valueStr.Substring (1)));
         }
 
         public static int getIntValue (System.Data.DataSet a_DataSet, string a_ZoneType, int a_Index, string a_ParamName)
         {
             string valueStr = ZoneData.getStringValue (a_DataSet, a_ZoneType, a_Index, a_ParamName);
-            if (valueStr.Length > 0)
+            if (valueStr.Length > 1)
             {
                 return int.Parse (valueStr.Substring (1));
             }

@@ -153,8 +153,8 @@ namespace ProgrammingTool
                     m_SequenceNumber = asciiEncoding.GetString(buffer, 2, 2);
                     m_ControlBitmap = asciiEncoding.GetString(buffer, 4, 2);
                     m_HeaderAccount = asciiEncoding.GetString(buffer, 6, 8);
-                    // A data length that is not hex throws, which shows an error box and leaves
-                    // the state at ReadHeader.
+                    // A data length that is not hex throws, which shows an error box and goes
+                    // back to SearchForSOM.
                     m_DataLength = int.Parse(asciiEncoding.GetString(buffer, 14, 6), System.Globalization.NumberStyles.HexNumber);
 
                     // Clearing goes back to SearchForSOM, so a new marker arriving inside the data
@@ -175,6 +175,7 @@ namespace ProgrammingTool
             }
             catch (Exception ex)
             {
+                clear();
                 PtMessageBox.Show(ex.Message, "Error in readHeader", enumMessageIcon.Error, enumMessageButton.OK);
             }
 

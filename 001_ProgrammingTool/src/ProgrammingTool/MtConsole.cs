@@ -9,9 +9,9 @@ namespace ProgrammingTool
     {
         public static void WriteLine(string value)
         {
-            // The value is appended to the format string, so braces in it are read as format
-            // items.
-            Console.WriteLine("{0:T}: " + value, DateTime.Now);
+            // The value is passed as a format argument, so braces in it are written as they
+            // are.
+            Console.WriteLine("{0:T}: {1}", DateTime.Now, value);
         }
     }
 }

@@ -47,6 +47,7 @@ namespace ProgrammingTool
                             {
                                 IVersionPlugIn plugIn = (IVersionPlugIn)Activator.CreateInstance(classType);
                                 filestream.BaseStream.Seek(0, SeekOrigin.Begin);
+                                filestream.DiscardBufferedData();
 
                                 if (plugIn.initPluginAndCheckCompatibility(connection, filestream))
                                 {

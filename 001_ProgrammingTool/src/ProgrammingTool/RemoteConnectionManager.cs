@@ -74,9 +74,11 @@ namespace ProgrammingTool
 
 		public override bool Disconnect ( bool usingWizard )
 		{
+			bool mutexOwned = false;
 			try
 			{
 				m_SocketMutex.WaitOne();
+				mutexOwned = true;
 
 				// The close message is sent under the mutex so it cannot interleave with a request
 				// already in progress.
@@ -84,13 +86,16 @@ namespace ProgrammingTool
 				sendData(closeMsg);
 
 				m_SocketMutex.ReleaseMutex();
+				mutexOwned = false;
 				m_RemoteConnectionThread.Pause();
 			}
 			catch
 			{
-				// If WaitOne itself throws, this release throws too, because the mutex is not
-				// owned.
-				m_SocketMutex.ReleaseMutex();
+				// The mutex is released here only if this call still holds it.
+				if (mutexOwned)
+				{
+					m_SocketMutex.ReleaseMutex();
+				}
 			}
 
 			// The Disconnected handling always runs, even when sending the close message failed.
@@ -149,7 +154,15 @@ namespace ProgrammingTool
 						// The mutex is taken and then closed. Any later WaitOne or ReleaseMutex on
 						// it throws ObjectDisposedException, and request methods that catch this
 						// around WaitOne return their failure value.
-						m_SocketMutex.WaitOne();
+						try
+						{
+							// The mutex may already be closed by an earlier teardown, so a
+							// failure to take it is ignored.
+							m_SocketMutex.WaitOne();
+						}
+						catch
+						{
+						}
 						m_SocketMutex.Close();
 						if (null != m_RemoteConnectionThread)
 						{
@@ -245,10 +258,10 @@ namespace ProgrammingTool
 			{
 				MemoryStream file = m_CachedFiles[fileName];
 				// GetBuffer returns the whole internal buffer, which can be longer than the
-				// stream's Length. The copy therefore may carry trailing zero bytes.
+				// stream's Length. Only Length bytes are therefore copied.
 				byte[] buffer = file.GetBuffer();
 				MemoryStream ms = new MemoryStream();
-				ms.Write(buffer, 0, buffer.Length);
+				ms.Write(buffer, 0, (int)file.Length);
 				ms.Seek(0, SeekOrigin.Begin);
 
 				StreamReader streamReader = new StreamReader(ms, System.Text.Encoding.GetEncoding(a_Encoding));
@@ -275,7 +288,7 @@ namespace ProgrammingTool
 			
 			byte[] buffer = file.GetBuffer();
 			MemoryStream ms = new MemoryStream();
-			ms.Write(buffer, 0, buffer.Length);
+			ms.Write(buffer, 0, (int)file.Length);
 			ms.Seek(0, SeekOrigin.Begin);
 
 			m_CachedFiles[fileName] = ms;
@@ -345,7 +358,7 @@ namespace ProgrammingTool
                             {
                                 byte[] buffer = m_LastRxFile.GetBuffer();
                                 MemoryStream ms = new MemoryStream();
-                                ms.Write(buffer, 0, buffer.Length);
+                                ms.Write(buffer, 0, (int)m_LastRxFile.Length);
                                 ms.Seek(0, SeekOrigin.Begin);
 
                                 readStream = new StreamReader(ms, System.Text.Encoding.GetEncoding(a_Encoding));
@@ -405,6 +418,7 @@ namespace ProgrammingTool
 				}
 				catch (Exception e)
 				{
+					m_SocketMutex.ReleaseMutex();
 					m_OperationStatusSync = null;
 					throw e;					
 				}
@@ -543,6 +557,7 @@ namespace ProgrammingTool
 					PtMessageBox.Show(Strings.Get(parts[parts.Length - 1], "Failed_To_Read_Status"), string.Empty, enumMessageIcon.Error, enumMessageButton.OK);
 					// A failure to send is treated as a lost link, and the session is torn down.
 					RemoteConnectionStatusChange(RemoteConnectionThread.RemoteConnectionStatusCode.Disconnected);
+					return;
 				}
 
 				// Waits up to 15 s. On a timeout the ref values stay as the caller passed them.
@@ -574,6 +589,7 @@ namespace ProgrammingTool
 					string[] parts = this.GetType().ToString().Split(new char[]{'.'});
 					PtMessageBox.Show(Strings.Get(parts[parts.Length - 1], "Failed_To_Read_Status"), string.Empty, enumMessageIcon.Error, enumMessageButton.OK);
 					RemoteConnectionStatusChange(RemoteConnectionThread.RemoteConnectionStatusCode.Disconnected);
+					return;
 				}
 
 				if (true == m_StatusMsgSync.WaitOne(15000))
@@ -858,6 +874,7 @@ namespace ProgrammingTool
 			// sent.
 			if (m_SocketMutex.WaitOne(0))
 			{
+				m_LastCommandStatus = false;
 				m_OperationStatusSync = new AutoResetEvent(false);
 
 				byte[] data;
@@ -885,7 +902,7 @@ namespace ProgrammingTool
 				if (true == m_OperationStatusSync.WaitOne(10000))
 				{
 					m_OperationStatusSync = null;
-                    bSuccess = true;
+                    bSuccess = m_LastCommandStatus;
 				}
 
 				// The session always ends after a commit attempt, whether or not it was

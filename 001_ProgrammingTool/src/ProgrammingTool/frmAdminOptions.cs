@@ -472,7 +472,10 @@ namespace ProgrammingTool
             m_AppConfig.UseManualIpAddress = rbManualIp.Checked;
             m_AppConfig.UseAutomaticIpAddress = rbAutoIp.Checked;
             m_AppConfig.FixedIpAddress = tbIp.Text;
-            m_AppConfig.GsmStickType = cmbxGsmStickType.SelectedItem.ToString();
+            if (cmbxGsmStickType.SelectedItem != null)
+            {
+                m_AppConfig.GsmStickType = cmbxGsmStickType.SelectedItem.ToString();
+            }
             // For non-Generic types the stored GsmStickName is left unchanged.
             if (cmbxGsmStickName.Enabled)
             {
@@ -548,7 +551,7 @@ namespace ProgrammingTool
                 {
                     gsmName = cmbxGsmStickName.SelectedItem.ToString();
                 }
-                GsmStick gsmStick = GsmStick.createGsmStick(cmbxGsmStickType.SelectedItem.ToString(), gsmName);
+                GsmStick gsmStick = GsmStick.createGsmStick(Convert.ToString(cmbxGsmStickType.SelectedItem), gsmName);
                 if (gsmStick != null)
                 {
                     bool sendResult = gsmStick.sendSms(txtBxGsmStickTestingNumber.Text, "Programming Tool Test SMS");

@@ -426,8 +426,11 @@ namespace ProgrammingTool
                 {
                     retVal = validateSelectedOperator(cbCommunicationCountry.Text, cbCommunicationOperator.Text);
                     // The SIM1 and SIM2 results are OR-combined, so a failure on either SIM
-                    // carries into the returned value.
-                    retVal |= validateSelectedOperator(cmbSim2Country.Text, cmbSim2Operator.Text);
+                    // carries into the returned value. SIM2 is checked only in the mode that uses it.
+                    if (cmbSimMode.SelectedIndex == 1)
+                    {
+                        retVal |= validateSelectedOperator(cmbSim2Country.Text, cmbSim2Operator.Text);
+                    }
                     return retVal;
                 }
 
@@ -462,7 +465,12 @@ namespace ProgrammingTool
             {
                 try
                 {
-                    m_ProgrammingToolManager.GetVersionPlugIn().loadCustomOperators(m_OpenFileDialog.FileName, m_ProgrammingToolManager.ProgrammingDataSet);
+                    VersionPlugIn.IVersionPlugIn verPlugIn = m_ProgrammingToolManager.GetVersionPlugIn();
+                    if (verPlugIn == null)
+                    {
+                        verPlugIn = PlugInFinder.getLastPlugIn();
+                    }
+                    verPlugIn.loadCustomOperators(m_OpenFileDialog.FileName, m_ProgrammingToolManager.ProgrammingDataSet);
                 }
                 catch (Exception ex)
                 {

@@ -31,10 +31,9 @@ namespace ProgrammingTool
                 {
                     try
                     {
-                        // A single-point range such as { 0, 0 } divides by zero; in float that
-                        // gives Infinity or NaN rather than throwing, and Convert.ToSByte then
-                        // throws into the catch below.
-                        float multiplier = (float)(rssi[Array.IndexOf(sensor, sensorRange)][1] - rssi[Array.IndexOf(sensor, sensorRange)][0]) / (float)(sensorRange[1] - sensorRange[0]);
+                        // A single-point range such as { 0, 0 } has no slope, so it maps to the
+                        // first value of its RSSI row.
+                        float multiplier = (sensorRange[1] == sensorRange[0]) ? 0f : (float)(rssi[Array.IndexOf(sensor, sensorRange)][1] - rssi[Array.IndexOf(sensor, sensorRange)][0]) / (float)(sensorRange[1] - sensorRange[0]);
                         // Convert.ToSByte rounds to nearest. In SvRssiTranslator, -3 in { -6, -1 }
                         // gives multiplier 10/5 = 2, so -85 + 3 * 2 = -79.
                         res = Convert.ToSByte(rssi[Array.IndexOf(sensor, sensorRange)][0] + (((a_Value - sensorRange[0])) * multiplier));

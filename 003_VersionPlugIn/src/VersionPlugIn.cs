@@ -1285,7 +1285,7 @@ namespace VersionPlugIn
 
         /// <summary>
         /// Sets GenSettings/Opt in the cached config and saves only config.xml in a programming
-        /// session. Returns true once commit returns, whatever the save or commit result. Any
+        /// session. Returns true only when both the save and the commit succeed. Any
         /// exception gives false.
         /// </summary>
         public override bool writeGlobalOptions(BitArray systemOptions)
@@ -1310,9 +1310,11 @@ namespace VersionPlugIn
                     {
                         m_ConnectionManager.EnterProgramming();
                         string l_fsRoot = m_ConnectionManager.getSystemPath();
-                        this.saveXmlFile(m_LastConfig, l_fsRoot + "config.xml", true);
-                        m_ConnectionManager.CommitProgramming(true);
-                        return true;
+                        if (this.saveXmlFile(m_LastConfig, l_fsRoot + "config.xml", true) && m_ConnectionManager.CommitProgramming(true))
+                        {
+                            return true;
+                        }
+                        m_ConnectionManager.AbortProgramming();
                     }
                     catch
                     {
@@ -1375,9 +1377,11 @@ namespace VersionPlugIn
                     {
                         m_ConnectionManager.EnterProgramming();
                         string l_fsRoot = m_ConnectionManager.getSystemPath();
-                        this.saveXmlFile(m_LastConfig, l_fsRoot + "config.xml", true);
-                        m_ConnectionManager.CommitProgramming(true);
-                        return true;
+                        if (this.saveXmlFile(m_LastConfig, l_fsRoot + "config.xml", true) && m_ConnectionManager.CommitProgramming(true))
+                        {
+                            return true;
+                        }
+                        m_ConnectionManager.AbortProgramming();
                     }
                     catch
                     {

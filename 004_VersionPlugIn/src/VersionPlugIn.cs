@@ -2556,9 +2556,7 @@ namespace VersionPlugIn
                         // are on the panel.
                         saveXmlFile(m_LastConfig, S + "config.xml", true);
 
-                        m_ConnectionManager.CommitProgramming(true);
-
-                        return true;
+                        return m_ConnectionManager.CommitProgramming(true);
                     }
                     catch
                     {
@@ -2637,9 +2635,7 @@ namespace VersionPlugIn
                         checkXmlDeclaration(m_LastConfig);
                         saveXmlFile(m_LastConfig, S + "config.xml", true);
 
-                        m_ConnectionManager.CommitProgramming(true);
-
-                        return true;
+                        return m_ConnectionManager.CommitProgramming(true);
                     }
                     catch
                     {

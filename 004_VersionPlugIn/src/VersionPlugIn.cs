@@ -2554,13 +2554,17 @@ namespace VersionPlugIn
                         checkXmlDeclaration(m_LastConfig);
                         // Only the config file is sent. Passwords and operators are left as they
                         // are on the panel.
-                        saveXmlFile(m_LastConfig, S + "config.xml", true);
+                        if (!saveXmlFile(m_LastConfig, S + "config.xml", true))
+                        {
+                            m_ConnectionManager.AbortProgramming();
+                            return false;
+                        }
 
                         return m_ConnectionManager.CommitProgramming(true);
                     }
                     catch
                     {
-                        // Abort runs only when one of the programming steps throws.
+                        // Abort also runs when one of the programming steps throws.
                         m_ConnectionManager.AbortProgramming();
                     }
                 }
@@ -2633,7 +2637,11 @@ namespace VersionPlugIn
                         string S = m_ConnectionManager.getSystemPath();
 
                         checkXmlDeclaration(m_LastConfig);
-                        saveXmlFile(m_LastConfig, S + "config.xml", true);
+                        if (!saveXmlFile(m_LastConfig, S + "config.xml", true))
+                        {
+                            m_ConnectionManager.AbortProgramming();
+                            return false;
+                        }
 
                         return m_ConnectionManager.CommitProgramming(true);
                     }

@@ -450,7 +450,7 @@ namespace VersionPlugIn
             }
 
             if (value.Length < minLength)
-                value.PadRight(minLength);
+                value = value.PadRight(minLength);
             if (value.Length > maxLength)
                 value.Remove(maxLength);
 
@@ -569,7 +569,7 @@ namespace VersionPlugIn
 
             try
             {
-                value = int.Parse(readSystemValue(xmlDoc, xmlPath)).ToString("X");
+                value = long.Parse(readSystemValue(xmlDoc, xmlPath)).ToString("X");
             }
             catch
             {
@@ -774,7 +774,8 @@ namespace VersionPlugIn
                     string csvStr = str.Substring(iSemi + 1);
                     csvStr = csvStr.Trim(); // trim the CSV part
 
-                    str = str.Substring(0, iSemi); // take the left part
+                    if (iSemi >= 0)
+                        str = str.Substring(0, iSemi); // take the left part
 
                     allText = versionTxt.ReadToEnd(); // read the rest of the file
                     versionTxt.Close();
@@ -844,7 +845,10 @@ namespace VersionPlugIn
                     if (rfVerIndex >= 0)
                     {
                         str = allText.Substring(rfVerIndex + 3);
-                        str = str.Substring(0, str.IndexOf(' ')).Trim();
+                        int rfEnd = str.IndexOfAny(new char[] { ' ', '\r', '\n' });
+                        if (rfEnd < 0)
+                            rfEnd = str.Length;
+                        str = str.Substring(0, rfEnd).Trim();
                     }
                     writeProgrammingGeneralValue(programmingDataSet, "St1Version", str);
 

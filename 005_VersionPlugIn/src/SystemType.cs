@@ -50,8 +50,8 @@ namespace VersionPlugIn
 
             // Call all registered handler when active type is changed or when in udder not valid case the CEDOC parameters are cancelled.
             // This case only happens on changing to another panel entry, so then any old GuidanceList should be removed too.
-            if (((SystemTypeChanged != null) && (oldActiveType != newActiveType))
-                || (((int)source == 0) && (type == SystemTypes.NotRelevant) && systemTypeInTxtFile != SystemTypes.NotRelevant))
+            if ((SystemTypeChanged != null) && ((oldActiveType != newActiveType)
+                || (((int)source == 0) && (type == SystemTypes.NotRelevant) && systemTypeInTxtFile != SystemTypes.NotRelevant)))
             {
                 SystemTypeChanged(newActiveType);
             }

@@ -206,7 +206,7 @@ namespace ProgrammingTool.Tests
 
         [Theory]
         [InlineData("100", false)]  // remote: the custom operator's MMS port comes from the default data set
-        [InlineData("108", true)]   // local: the panel's SIM operators are checked when the dialog opens
+        [InlineData("108", true)]   // local: the panel's SIM operators are checked when the dialog opens (single SIM, no backup operator)
         public void ProgrammingDialogAfterAReadOpensAndCancelsWithoutAWarning(string config, bool local)
         {
             if (local && Environment.UserName != "root")
@@ -231,6 +231,7 @@ namespace ProgrammingTool.Tests
                 // The Local or Remote button (hidden with its window, so its handler is called)
                 typeof(frmMain).GetMethod(local ? "btnLocalConnection_Click" : "btnRemoteConnection_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(m_Main, new object[] { null, EventArgs.Empty });
                 Assert.True(Manager.SystemConnectionStatus >= ProgrammingToolManager.ConnectionStatus.LocalConnection, string.Join("|", m_Messages));
+                Assert.Equal("6.3", General("tbSt1Version").Text);   // the RF line of the panel's version.txt
                 Answer(f => f.BeginInvoke(new MethodInvoker(Get<Button>(f, "btnCancel").PerformClick)));
                 Get<RadioButton>(m_Main, "btnProgrammingTab").PerformClick();
 

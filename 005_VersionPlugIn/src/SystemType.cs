@@ -33,12 +33,12 @@ namespace VersionPlugIn
             // Read the active type before writing so the change can be detected afterwards.
             SystemTypes oldActiveType = getActive();
 
-            //TT #997 backup the behavior type since some user dialogs need settings from the txt file, not from CEDOC
+            // Back up the behavior type since some user dialogs need settings from the txt file, not from CEDOC
             SystemTypes systemTypeInTxtFile = m_ActiveTypes[0];
 
             m_ActiveTypes[(int)source] = type;
 
-            //TT #997 always invalidate the behavior type since we reload the CEDOC for new panel enture. The old behavior type does not make sense any more.
+            // Always invalidate the behavior type since we reload the CEDOC for new panel enture. The old behavior type does not make sense any more.
             if (source == SystemTypeSources.ConfigFile)
             {
                 // A new config file value discards the slot 1 value, so that value cannot stay

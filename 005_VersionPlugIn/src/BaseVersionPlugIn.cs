@@ -192,10 +192,10 @@ namespace VersionPlugIn
 
             try
             {
-                XmlNode doc = a_Doc.SelectSingleNode(a_Path);
+                XmlNode node = a_Doc.SelectSingleNode(a_Path);
 
-                if (doc != null)
-                    doc.Attributes[a_AttribName].Value = a_Value;
+                if (node != null)
+                    node.Attributes[a_AttribName].Value = a_Value;
             }
             catch (Exception Err)
             {
@@ -595,7 +595,7 @@ namespace VersionPlugIn
         public bool initPluginAndCheckCompatibility(IConnectionManager connectionManager, StreamReader versionTxt)
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-            bool isConfig2800 = false;
+            bool isCompatible = false;
             m_ConnectionManager = connectionManager;
             m_LastConfig = null;
             try
@@ -614,7 +614,7 @@ namespace VersionPlugIn
                 if (ver == getConfigXmlVersion())
                 {
                     Console.WriteLine("{0:T}: Found config version " + ver.ToString(), DateTime.Now); 
-                    isConfig2800 = true;
+                    isCompatible = true;
                 }
 
             }
@@ -622,7 +622,7 @@ namespace VersionPlugIn
             {
             }
 
-            return isConfig2800;
+            return isCompatible;
 
         }
 
@@ -770,12 +770,12 @@ namespace VersionPlugIn
                     string str = versionTxt.ReadLine();
 
                     // Trim any unwanted text from str
-                    int iSemi = str.IndexOf(':');
-                    string csvStr = str.Substring(iSemi + 1);
+                    int colonIndex = str.IndexOf(':');
+                    string csvStr = str.Substring(colonIndex + 1);
                     csvStr = csvStr.Trim(); // trim the CSV part
 
-                    if (iSemi >= 0)
-                        str = str.Substring(0, iSemi); // take the left part
+                    if (colonIndex >= 0)
+                        str = str.Substring(0, colonIndex); // take the left part
 
                     allText = versionTxt.ReadToEnd(); // read the rest of the file
                     versionTxt.Close();
@@ -789,7 +789,7 @@ namespace VersionPlugIn
                     string lang;
                     if (-1 == langIndex)
                     {
-                        lang = Languages.LongNames[/*EN*/0]; // English
+                        lang = Languages.LongNames[(int)Languages.LanguagesNumbers.English];
                     }
                     else
                     {
@@ -869,8 +869,7 @@ namespace VersionPlugIn
 
         protected string getSystemEncoding()
         {
-            string encodingStr = Languages.getIsoName(SystemLanguage);
-            return encodingStr;
+            return Languages.getIsoName(SystemLanguage);
         }
 
         #region user names
@@ -1193,28 +1192,28 @@ namespace VersionPlugIn
 
         public virtual SystemStatusExtData ParseStatusExtended(byte[] a_Data)
         {
-            ASCIIEncoding rv = new ASCIIEncoding();
+            ASCIIEncoding ascii = new ASCIIEncoding();
 
             // Parse the system arming state
-            byte systemArmingState = byte.Parse(rv.GetString(a_Data, 2, 2), NumberStyles.HexNumber);
+            byte systemArmingState = byte.Parse(ascii.GetString(a_Data, 2, 2), NumberStyles.HexNumber);
             TSystemArmingState systemArmingMode = BaseVersionPlugIn.convertSystemArmingMode(systemArmingState);
 
             // Build the zone bypass bitmap
             uint zonesBypassed = 0;
-            uint[] temporaryZoneStatus = new uint[30];
             uint[] zoneStatus = new uint[30];
+            uint[] zoneReceptionBar = new uint[30];
             sbyte[] zoneReceptionLevel = new sbyte[30];
 
             try
             {
                 for (int i = 0; i < 30; i++)
                 {
-                    temporaryZoneStatus[i] = uint.Parse(rv.GetString(a_Data, 22 + i * 6, 2), NumberStyles.HexNumber);
+                    zoneStatus[i] = uint.Parse(ascii.GetString(a_Data, 22 + i * 6, 2), NumberStyles.HexNumber);
 
-                    zonesBypassed |= ((temporaryZoneStatus[i] & ( 0x02)) != 0) ? (uint)0x00000001 << i : (uint)0x00000000;
+                    zonesBypassed |= ((zoneStatus[i] & ( 0x02)) != 0) ? (uint)0x00000001 << i : (uint)0x00000000;
 
-                    zoneStatus[i] = uint.Parse(rv.GetString(a_Data, 24 + i * 6, 2), NumberStyles.HexNumber);
-                    zoneReceptionLevel[i] = sbyte.Parse(rv.GetString(a_Data, 26 + i * 6, 2), NumberStyles.HexNumber);
+                    zoneReceptionBar[i] = uint.Parse(ascii.GetString(a_Data, 24 + i * 6, 2), NumberStyles.HexNumber);
+                    zoneReceptionLevel[i] = sbyte.Parse(ascii.GetString(a_Data, 26 + i * 6, 2), NumberStyles.HexNumber);
                 }
             }
             catch
@@ -1222,31 +1221,31 @@ namespace VersionPlugIn
             }
 
             // Build the systemTime record
-            int minutes = byte.Parse(rv.GetString(a_Data, 4, 2), NumberStyles.HexNumber);
-            int hours = byte.Parse(rv.GetString(a_Data, 6, 2), NumberStyles.HexNumber);
-            int seconds = byte.Parse(rv.GetString(a_Data, 8, 2), NumberStyles.HexNumber);
-            int day = byte.Parse(rv.GetString(a_Data, 10, 2), NumberStyles.HexNumber);
-            int month = byte.Parse(rv.GetString(a_Data, 12, 2), NumberStyles.HexNumber);
-            int year = byte.Parse(rv.GetString(a_Data, 16, 2), NumberStyles.HexNumber) + 2000;
+            int minutes = byte.Parse(ascii.GetString(a_Data, 4, 2), NumberStyles.HexNumber);
+            int hours = byte.Parse(ascii.GetString(a_Data, 6, 2), NumberStyles.HexNumber);
+            int seconds = byte.Parse(ascii.GetString(a_Data, 8, 2), NumberStyles.HexNumber);
+            int day = byte.Parse(ascii.GetString(a_Data, 10, 2), NumberStyles.HexNumber);
+            int month = byte.Parse(ascii.GetString(a_Data, 12, 2), NumberStyles.HexNumber);
+            int year = byte.Parse(ascii.GetString(a_Data, 16, 2), NumberStyles.HexNumber) + 2000;
 
             DateTime systemTime = new DateTime(year, month, day, hours, minutes, seconds);
 
-            SystemStatusExtData rslt = new SystemStatusExtData();
-            rslt.m_SystemArmingState = systemArmingMode;
-            rslt.m_SystemZoneBypass = zonesBypassed;
-            rslt.m_SystemAlarmInMemory = 0;
-            rslt.m_SystemTimeDate = systemTime;
-            rslt.m_SystemStatus = byte.Parse(rv.GetString(a_Data, 18, 2), NumberStyles.HexNumber);
-            rslt.m_GsmReceptionBar = byte.Parse(rv.GetString(a_Data, 20, 2), NumberStyles.HexNumber);
-            rslt.m_ZoneReceptionBar = zoneStatus;
-            rslt.m_ZoneReceptionLevel = zoneReceptionLevel;
-            rslt.m_ZoneStatus = temporaryZoneStatus;
-            rslt.m_SimMode = TSimMode.FeatureNotSupported;
-            rslt.m_ActiveSim = TActiveSim.FeatureNotSupported;
-            rslt.m_Sim1Status = TSimStatus.FeatureNotSupported; 
-            rslt.m_Sim2Status = TSimStatus.FeatureNotSupported;
+            SystemStatusExtData result = new SystemStatusExtData();
+            result.m_SystemArmingState = systemArmingMode;
+            result.m_SystemZoneBypass = zonesBypassed;
+            result.m_SystemAlarmInMemory = 0;
+            result.m_SystemTimeDate = systemTime;
+            result.m_SystemStatus = byte.Parse(ascii.GetString(a_Data, 18, 2), NumberStyles.HexNumber);
+            result.m_GsmReceptionBar = byte.Parse(ascii.GetString(a_Data, 20, 2), NumberStyles.HexNumber);
+            result.m_ZoneReceptionBar = zoneReceptionBar;
+            result.m_ZoneReceptionLevel = zoneReceptionLevel;
+            result.m_ZoneStatus = zoneStatus;
+            result.m_SimMode = TSimMode.FeatureNotSupported;
+            result.m_ActiveSim = TActiveSim.FeatureNotSupported;
+            result.m_Sim1Status = TSimStatus.FeatureNotSupported; 
+            result.m_Sim2Status = TSimStatus.FeatureNotSupported;
 
-            return rslt;
+            return result;
         }
 
         public static TSystemArmingState convertSystemArmingMode(byte value)

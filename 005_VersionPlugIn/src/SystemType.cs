@@ -34,16 +34,16 @@ namespace VersionPlugIn
             SystemTypes oldActiveType = getActive();
 
             // Back up the behavior type since some user dialogs need settings from the txt file, not from CEDOC
-            SystemTypes systemTypeInTxtFile = m_ActiveTypes[0];
+            SystemTypes systemTypeInTxtFile = m_ActiveTypes[(int)SystemTypeSources.MediaGateway];
 
             m_ActiveTypes[(int)source] = type;
 
             // Always invalidate the behavior type since we reload the CEDOC for new panel enture. The old behavior type does not make sense any more.
             if (source == SystemTypeSources.ConfigFile)
             {
-                // A new config file value discards the slot 1 value, so that value cannot stay
+                // A new config file value discards the AVD file value, so that value cannot stay
                 // active.
-                m_ActiveTypes[1] = SystemTypes.NotRelevant;
+                m_ActiveTypes[(int)SystemTypeSources.AvdFile] = SystemTypes.NotRelevant;
             }
 
             SystemTypes newActiveType = getActive();
@@ -51,7 +51,7 @@ namespace VersionPlugIn
             // Call all registered handler when active type is changed or when in udder not valid case the CEDOC parameters are cancelled.
             // This case only happens on changing to another panel entry, so then any old GuidanceList should be removed too.
             if ((SystemTypeChanged != null) && ((oldActiveType != newActiveType)
-                || (((int)source == 0) && (type == SystemTypes.NotRelevant) && systemTypeInTxtFile != SystemTypes.NotRelevant)))
+                || ((source == SystemTypeSources.MediaGateway) && (type == SystemTypes.NotRelevant) && systemTypeInTxtFile != SystemTypes.NotRelevant)))
             {
                 SystemTypeChanged(newActiveType);
             }

@@ -69,8 +69,7 @@ namespace VersionPlugIn
                                 // A DeviceID shorter than 8 characters is stored as "0".
                                 if (val.Length >= 8)
                                 {
-                                    string tmpString = getSystemDeviceId(val);
-                                    writeSystemValue(config, config_path + "/ID", tmpString);
+                                    writeSystemValue(config, config_path + "/ID", getSystemDeviceId(val));
                                 }
 
                                 else
@@ -677,12 +676,12 @@ namespace VersionPlugIn
                 // the disabled state.
                 string lcEnable = readProgrammingGeneralValue(programmingDataSet, "24HLimitedCodeEnabled");
                 string passPath = "Passwords/LimitedCode";
-                string lowerCasePass;
+                string codePass;
                 if (lcEnable.ToUpper() == "TRUE")
                 {
-                    lowerCasePass = readProgrammingGeneralValue(programmingDataSet, "24HLimitedCodePassword");
-                    lowerCasePass = encryptPassword(lowerCasePass);        
-                    writeSystemValue(passwords, passPath, lowerCasePass);
+                    codePass = readProgrammingGeneralValue(programmingDataSet, "24HLimitedCodePassword");
+                    codePass = encryptPassword(codePass);        
+                    writeSystemValue(passwords, passPath, codePass);
                 }
                 else
                 {
@@ -696,9 +695,9 @@ namespace VersionPlugIn
                 string duresEnable = readProgrammingGeneralValue(programmingDataSet, "DuressCodeEnabled");
                 if (duresEnable.ToUpper() == "TRUE")
                 {
-                    lowerCasePass = readProgrammingGeneralValue(programmingDataSet, "DuressCodePassword");
-                    lowerCasePass = encryptPassword(lowerCasePass);
-                    writeSystemValue(passwords, passPath, lowerCasePass);
+                    codePass = readProgrammingGeneralValue(programmingDataSet, "DuressCodePassword");
+                    codePass = encryptPassword(codePass);
+                    writeSystemValue(passwords, passPath, codePass);
                 }
                 else
                 {
@@ -707,9 +706,9 @@ namespace VersionPlugIn
 
                 // user codes
                 passPath = "Passwords/User1";
-                lowerCasePass = readProgrammingGeneralValue(programmingDataSet, "User1Password");
-                lowerCasePass = encryptPassword(lowerCasePass);
-                writeSystemValue(passwords, passPath, lowerCasePass);
+                codePass = readProgrammingGeneralValue(programmingDataSet, "User1Password");
+                codePass = encryptPassword(codePass);
+                writeSystemValue(passwords, passPath, codePass);
 
                 string config_path = "Configuration/Users/Usr1/Name";
                 string user1Name = readProgrammingGeneralValue(programmingDataSet, "User1Name");

@@ -1164,7 +1164,7 @@ namespace VersionPlugIn
                     this.writePasswords(config, passwords, programmingDataSet);
                     this.writeUserContacts(config, programmingDataSet);
                     this.writeCmsContacts(config, programmingDataSet);
-                    if (l_EnabledOptions[3]) //Communication
+                    if (l_EnabledOptions[(int)ConnectionEnabledOptions.WriteCommunicationOperator])
                     {
                         this.writeCommunication(config, programmingDataSet);
                     }

@@ -2182,15 +2182,15 @@ namespace VersionPlugIn
                     m_ConnectionManager.EnterProgramming();
 
                     bool success;
-                    string S;
+                    string systemPath;
                     try
                     {
-                        S = m_ConnectionManager.getSystemPath();
+                        systemPath = m_ConnectionManager.getSystemPath();
 
                         checkXmlDeclaration(config);
                         // Each file is sent only if the previous step succeeded. The first failure
                         // skips the remaining files and the commit.
-                        success = base.saveXmlFile(config, S + "config.xml", true);
+                        success = base.saveXmlFile(config, systemPath + "config.xml", true);
 
                         if (success)
                         {
@@ -2202,7 +2202,7 @@ namespace VersionPlugIn
 
                             passwords.Save(memStreamPswds);
                             memStreamPswds.Seek(0, SeekOrigin.Begin);
-                            success = m_ConnectionManager.WriteFile(S + "pswds.xml", memStreamPswds);
+                            success = m_ConnectionManager.WriteFile(systemPath + "pswds.xml", memStreamPswds);
                         }
 
 
@@ -2222,7 +2222,7 @@ namespace VersionPlugIn
                             writer.Close();
 
                             memStreamOprs.Seek(0, SeekOrigin.Begin);
-                            success = m_ConnectionManager.WriteFile(S + "Oprs.xml", memStreamOprs);
+                            success = m_ConnectionManager.WriteFile(systemPath + "Oprs.xml", memStreamOprs);
                         }
 
 
@@ -2504,10 +2504,10 @@ namespace VersionPlugIn
                     uint Val = readSystemBitmap(m_LastConfig, "Configuration/System/GenSettings/Opt");
 
                     // Copies all 32 bits of Opt. On any error, an all-false array is returned.
-                    for (int Mask = 0; Mask < 32; Mask++)
+                    for (int bit = 0; bit < 32; bit++)
                     {
-                        if ((Val & (((ulong)1) << Mask)) != 0)
-                            OptionsData.Set(Mask, true);
+                        if ((Val & (((ulong)1) << bit)) != 0)
+                            OptionsData.Set(bit, true);
                     }
                 }
                 catch
@@ -2535,10 +2535,10 @@ namespace VersionPlugIn
 
                     uint Val = 0;
 
-                    for (int Mask = 0; Mask < 32; Mask++)
+                    for (int bit = 0; bit < 32; bit++)
                     {
-                        if (systemOptions[Mask])
-                            Val |= (((uint)1) << Mask);
+                        if (systemOptions[bit])
+                            Val |= (((uint)1) << bit);
                     }
 
                     // The cached m_LastConfig is changed before sending, so it keeps the new value
@@ -2549,12 +2549,12 @@ namespace VersionPlugIn
                     {
                         m_ConnectionManager.EnterProgramming();
 
-                        string S = m_ConnectionManager.getSystemPath();
+                        string systemPath = m_ConnectionManager.getSystemPath();
 
                         checkXmlDeclaration(m_LastConfig);
                         // Only the config file is sent. Passwords and operators are left as they
                         // are on the panel.
-                        if (!saveXmlFile(m_LastConfig, S + "config.xml", true))
+                        if (!saveXmlFile(m_LastConfig, systemPath + "config.xml", true))
                         {
                             m_ConnectionManager.AbortProgramming();
                             return false;
@@ -2592,10 +2592,10 @@ namespace VersionPlugIn
                     uint Val = readSystemBitmap(m_LastConfig, "Configuration/System/GenSettings/UsrAccEn");
 
                     // Only the low 4 bits are used, one per user contact.
-                    for (int Mask = 0; Mask < 4; Mask++)
+                    for (int bit = 0; bit < 4; bit++)
                     {
-                        if ((Val & (((ulong)1) << Mask)) != 0)
-                            OptionsData.Set(Mask, true);
+                        if ((Val & (((ulong)1) << bit)) != 0)
+                            OptionsData.Set(bit, true);
                     }
                 }
                 catch
@@ -2621,10 +2621,10 @@ namespace VersionPlugIn
 
                     uint Val = 0;
 
-                    for (int Mask = 0; Mask < 4; Mask++)
+                    for (int bit = 0; bit < 4; bit++)
                     {
-                        if (UserContactsEnable[Mask])
-                            Val |= (((uint)1) << Mask);
+                        if (UserContactsEnable[bit])
+                            Val |= (((uint)1) << bit);
                     }
 
                     // Bits 4 to 31 of UsrAccEn are always written as 0.
@@ -2634,10 +2634,10 @@ namespace VersionPlugIn
                     {
                         m_ConnectionManager.EnterProgramming();
 
-                        string S = m_ConnectionManager.getSystemPath();
+                        string systemPath = m_ConnectionManager.getSystemPath();
 
                         checkXmlDeclaration(m_LastConfig);
-                        if (!saveXmlFile(m_LastConfig, S + "config.xml", true))
+                        if (!saveXmlFile(m_LastConfig, systemPath + "config.xml", true))
                         {
                             m_ConnectionManager.AbortProgramming();
                             return false;
@@ -2674,10 +2674,10 @@ namespace VersionPlugIn
 
                     uint Val = readSystemBitmap(m_LastConfig, "Configuration/System/GenSettings/ZoneBypass");
 
-                    for (int Mask = 0; Mask < 32; Mask++)
+                    for (int bit = 0; bit < 32; bit++)
                     {
-                        if ((Val & (((ulong)1) << Mask)) != 0)
-                            OptionsData.Set(Mask, true);
+                        if ((Val & (((ulong)1) << bit)) != 0)
+                            OptionsData.Set(bit, true);
                     }
                 }
                 catch
@@ -2719,22 +2719,22 @@ namespace VersionPlugIn
         {
             // Assumes the first child is the XML declaration, whose text looks like version="1.0"
             // encoding="utf-8".
-            string S = config.FirstChild.InnerText;
+            string declaration = config.FirstChild.InnerText;
 
-            int i = S.IndexOf(@"encoding=");
+            int i = declaration.IndexOf(@"encoding=");
             if (i > -1)
             {
                 // Skips the 10 characters encoding=" so that i points at the first character of
                 // the encoding name.
                 i += 10;
-                int j = S.IndexOf("\"", i);
+                int j = declaration.IndexOf("\"", i);
 
                 // Replaces only the text between the quotes. For example, encoding="utf-8" becomes
                 // encoding="<getSystemEncoding()>". A declaration without an encoding is left
                 // unchanged.
-                S = S.Remove(i, j - i);
-                S = S.Insert(i, getSystemEncoding());
-                config.FirstChild.InnerText = S;
+                declaration = declaration.Remove(i, j - i);
+                declaration = declaration.Insert(i, getSystemEncoding());
+                config.FirstChild.InnerText = declaration;
             }
         }
 

@@ -400,7 +400,7 @@ namespace ProgrammingTool
 
         private bool IsEqualToGeneralDataSet(DataSet sourceSet)
         {
-            bool isChanged = true;
+            bool isEqual = true;
             DataTable dstTable = ProgrammingDataSet.Tables["GeneralValues"];
             DataTable srcTable = sourceSet.Tables["GeneralValues"];
             foreach (DataRow srcRow in srcTable.Rows)
@@ -413,13 +413,13 @@ namespace ProgrammingTool
                         if (!(srcRow["ParamValue"].ToString().ToUpper().Equals("TRUE") || srcRow["ParamValue"].ToString().ToUpper().Equals("FALSE")) ||
                             !(srcRow["ParamValue"].ToString().ToUpper().Equals(rows[0]["ParamValue"].ToString().ToUpper())))
                         {
-                            isChanged = false;
+                            isEqual = false;
                             break;
                         }
                     }
                 }
             }
-            return isChanged;
+            return isEqual;
         }
 
         public void mergeZonesAndPeriphDataSet(DataSet sourceSet)
@@ -447,7 +447,7 @@ namespace ProgrammingTool
 
         private bool IsEqualToZonesAndPeriphDataSet(DataSet sourceSet)
         {
-            bool isChanged = true;
+            bool isEqual = true;
             DataTable dstTable = ProgrammingDataSet.Tables["ZonesAndPeripherals"];
             DataTable srcTable = sourceSet.Tables["ZonesAndPeripherals"];
             foreach (DataRow srcRow in srcTable.Rows)
@@ -460,13 +460,13 @@ namespace ProgrammingTool
                         if (!(srcRow["ParamValue"].ToString().ToUpper().Equals("TRUE") || srcRow["ParamValue"].ToString().ToUpper().Equals("FALSE")) ||
                             !(srcRow["ParamValue"].ToString().ToUpper().Equals(rows[0]["ParamValue"].ToString().ToUpper())))
                         {
-                            isChanged = false;
+                            isEqual = false;
                             break;
                         }
                     }
                 }
             }
-            return isChanged;
+            return isEqual;
         }
 
         public void mergeProgrammingDataSet(DataSet sourceSet)
@@ -480,10 +480,10 @@ namespace ProgrammingTool
 
         private bool isDataSetChanged(DataSet sourceSet)
         {
-            bool isChanged = true;
-            isChanged &= IsEqualToZonesAndPeriphDataSet(sourceSet);
-            isChanged &= IsEqualToGeneralDataSet(sourceSet);
-            return !isChanged;
+            bool isEqual = true;
+            isEqual &= IsEqualToZonesAndPeriphDataSet(sourceSet);
+            isEqual &= IsEqualToGeneralDataSet(sourceSet);
+            return !isEqual;
         }
 
         public bool isDataWasChanged()

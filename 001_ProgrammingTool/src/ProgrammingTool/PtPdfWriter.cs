@@ -59,16 +59,16 @@ namespace ProgrammingTool
         }
 
         /// <summary>
-        /// a_ExcelFileName is the path of the PDF that gets written. FileMode.Create overwrites an
+        /// a_PdfFileName is the path of the PDF that gets written. FileMode.Create overwrites an
         /// existing file of that name, and an existing report is truncated even if a later section
         /// fails.
         /// </summary>
-        public void ExportConfiguration(string a_ExcelFileName, ProgrammingToolManager a_ProgrammingToolManager)
+        public void ExportConfiguration(string a_PdfFileName, ProgrammingToolManager a_ProgrammingToolManager)
         {
             Document document = new Document();
             // The writer must be attached to the document before Open, otherwise nothing written
             // to the document reaches the file stream.
-            PdfWriter.GetInstance(document, new FileStream(a_ExcelFileName, FileMode.Create));
+            PdfWriter.GetInstance(document, new FileStream(a_PdfFileName, FileMode.Create));
 
             // Open is outside the try block, so Close and Dispose in the finally only run once the
             // document has been opened.

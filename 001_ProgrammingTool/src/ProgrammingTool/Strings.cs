@@ -27,7 +27,7 @@ namespace ProgrammingTool
             Xml = new XmlDocument();
             // External entities and DTDs in the language file are not resolved.
             Xml.XmlResolver = null;
-            bool isXmlLoaded = true; 
+            bool useDefaultXml = true; 
 
             MtConsole.WriteLine("Using language version  " + DefaultVersion);
             try
@@ -42,14 +42,13 @@ namespace ProgrammingTool
                     if (Int32.Parse(xmlVersion.Split(new char[] {'.'} )[0]) == VersionNum)
                     {
                         language = a_Language;
-                        // In this method, isXmlLoaded being true means the fallback is needed.
-                        isXmlLoaded = false;
+                        useDefaultXml = false;
                     }
                 }
             }
             catch { }
 
-            if (isXmlLoaded)
+            if (useDefaultXml)
             {
                 // Warns only when a language was requested. An empty request falls back silently.
                 if (string.Empty != a_Language && a_Language.Length > 0)

@@ -67,7 +67,7 @@ namespace ProgrammingTool
             string zone = Strings.Get(Name, "Zone");
             string bypass = Strings.Get(Name, "Bypass");
             
-            string wih = Strings.Get("frmSystemOptions", "Zone_Tamper");
+            string zoneTamper = Strings.Get("frmSystemOptions", "Zone_Tamper");
             string alarm = Strings.Get(Name, "Alarm_In_Memory");
 
 
@@ -317,7 +317,7 @@ namespace ProgrammingTool
         /// </summary>
         /// <param name="actionExe"></param>
         /// <param name="obj"></param>
-        void readLoadExecuter(LongActionExecuter actionExe, object obj)
+        void readLogExecuter(LongActionExecuter actionExe, object obj)
         {
             // obj must be the file name string chosen in the save dialog.
             string fileName = (string)obj;
@@ -342,7 +342,7 @@ namespace ProgrammingTool
                 // The name is copied before runAction, so the executer gets the chosen path as its
                 // argument.
                 string fileName = saveFileDialog1.FileName;
-                actionExe.runAction(new BaseActionFunction(this.readLoadExecuter), Strings.Get(Name, "Reading_System_Log_Please_wait"), LongActionExecuter.Animation.ProgressBar, operationTimeout, fileName);
+                actionExe.runAction(new BaseActionFunction(this.readLogExecuter), Strings.Get(Name, "Reading_System_Log_Please_wait"), LongActionExecuter.Animation.ProgressBar, operationTimeout, fileName);
                 PtLog.WriteLine(m_ProgrammingToolManager.getCurrentCustomerName(), "Read Event Log");
             }
         }

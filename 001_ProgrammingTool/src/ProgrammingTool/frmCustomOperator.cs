@@ -174,7 +174,7 @@ namespace ProgrammingTool
             this.tbGprsDns2.ValueMinimum = 0;
             this.tbGprsDns2.ValueName = "OprsGprsDns2_1";
             this.tbGprsDns2.valueType = ValueType.Ip;
-            this.tbGprsDns2.Validating += new System.ComponentModel.CancelEventHandler(this.isValidIpNotNull);
+            this.tbGprsDns2.Validating += new System.ComponentModel.CancelEventHandler(this.optionalIp_Validating);
             // 
             // tbGprsDns1
             // 
@@ -194,7 +194,7 @@ namespace ProgrammingTool
             this.tbGprsDns1.ValueMinimum = 0;
             this.tbGprsDns1.ValueName = "OprsGprsDns1_1";
             this.tbGprsDns1.valueType = ValueType.Ip;
-            this.tbGprsDns1.Validating += new System.ComponentModel.CancelEventHandler(this.isValidIpNotNull);
+            this.tbGprsDns1.Validating += new System.ComponentModel.CancelEventHandler(this.optionalIp_Validating);
             // 
             // tbGprsGateway
             // 
@@ -214,7 +214,7 @@ namespace ProgrammingTool
             this.tbGprsGateway.ValueMinimum = 0;
             this.tbGprsGateway.ValueName = "OprsGprsGateway_1";
             this.tbGprsGateway.valueType = ValueType.Ip;
-            this.tbGprsGateway.Validating += new System.ComponentModel.CancelEventHandler(this.isValidIpNotNull);
+            this.tbGprsGateway.Validating += new System.ComponentModel.CancelEventHandler(this.optionalIp_Validating);
             // 
             // tbGprsPassword
             // 
@@ -670,19 +670,19 @@ namespace ProgrammingTool
         /// </summary>
         private void clearForm( Control container )
         {
-            foreach ( Control label in container.Controls )
+            foreach ( Control control in container.Controls )
             {
-                if ( label is MtDataTextBox &&
-                    !label.Name.Equals( "tbMmsPort" ) &&
-                    !label.Name.Equals( "tbOperName" ) )
+                if ( control is MtDataTextBox &&
+                    !control.Name.Equals( "tbMmsPort" ) &&
+                    !control.Name.Equals( "tbOperName" ) )
                 {
-                    label.BackColor = MtDataTextBox.colorOK;
-                    ( label as MtDataTextBox ).Text = string.Empty;
+                    control.BackColor = MtDataTextBox.colorOK;
+                    ( control as MtDataTextBox ).Text = string.Empty;
                 }
 
-                if ( label.HasChildren )
+                if ( control.HasChildren )
                 {
-                    clearForm( label );
+                    clearForm( control );
                 }
 
             }
@@ -981,10 +981,10 @@ namespace ProgrammingTool
         }
 
         /// <summary>
-        /// Despite the name, a blank value is accepted because isValidIp is called with isNecessary
+        /// A blank value is accepted because isValidIp is called with isNecessary
         /// false. Only a non-empty value that is not IPv4 is marked as an error.
         /// </summary>
-        private void isValidIpNotNull( object sender, CancelEventArgs e )
+        private void optionalIp_Validating( object sender, CancelEventArgs e )
         {
             MtDataTextBox txtBox = ( MtDataTextBox )sender;
 

@@ -104,8 +104,8 @@ namespace ProgrammingTool
             // Boolean.Parse throws on anything other than "True" or "False" (case and surrounding
             // whitespace ignored). The stored value must therefore always be one of those two
             // strings.
-            bool wenk = Boolean.Parse(m_ProgrammingToolManager.readGeneralValue("SysOptionsWirelessKeypadOnly"));
-            if (wenk)
+            bool wirelessKeypadOnly = Boolean.Parse(m_ProgrammingToolManager.readGeneralValue("SysOptionsWirelessKeypadOnly"));
+            if (wirelessKeypadOnly)
             {
                 setUserPasswordsExtended();               
             }

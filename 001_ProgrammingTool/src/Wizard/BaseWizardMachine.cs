@@ -149,7 +149,7 @@ namespace Wizard
             m_ActiveStepObj.OnTimeout();
         }
 
-        private void FirmwareUpgradeForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void BaseWizardMachine_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Applies to every close, including the OK close from SetNextStep and CloseWizard. A
             // handled OnClose hook keeps the form open.
@@ -681,7 +681,7 @@ namespace Wizard
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Firmware Upgrade";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FirmwareUpgradeForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.BaseWizardMachine_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.StepPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbWarnning)).EndInit();
             this.ResumeLayout(false);

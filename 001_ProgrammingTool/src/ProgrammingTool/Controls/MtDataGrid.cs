@@ -181,15 +181,15 @@ namespace ProgrammingTool.Controls
         private bool CellValidate(DataGridViewCell cell, string FormattedValue)
         {
             
-            int indexMinusOne = cell.ColumnIndex ;
+            int columnIndex = cell.ColumnIndex ;
             // Columns past the end of the valueType array always pass and are never recoloured.
-            if (indexMinusOne < this.m_ValueType.Length)
+            if (columnIndex < this.m_ValueType.Length)
             {
                 bool failed = true; 
-                ValueType vt = m_ValueType[indexMinusOne];
+                ValueType vt = m_ValueType[columnIndex];
                 // The minimum length is checked before anything else, even for AllSymbols. An
                 // empty value passes only when the column's minimum is 0.
-                if (FormattedValue.Length >= MinimumLength[indexMinusOne])
+                if (FormattedValue.Length >= MinimumLength[columnIndex])
                 {
                     if (vt == ValueType.AllSymbols)
                     {
@@ -234,7 +234,7 @@ namespace ProgrammingTool.Controls
 
                         // The ID bounds are checked only for lockable columns, and only once every
                         // character is valid.
-                        if (CanBeLocked != null && !failed && indexMinusOne < CanBeLocked.Length && CanBeLocked[indexMinusOne])
+                        if (CanBeLocked != null && !failed && columnIndex < CanBeLocked.Length && CanBeLocked[columnIndex])
                         {
                             failed = !IdLock.isIdInBounds(FormattedValue);
                         }
@@ -578,8 +578,8 @@ namespace ProgrammingTool.Controls
 
         public MtValidation validate()
         {
-            MtValidation vv = MtValidation.Passed;
-            bool failed;
+            MtValidation result = MtValidation.Passed;
+            bool isIdLockFailure;
             for(int r = 0; r < RowCount; r++)
             {
                 for(int col = 0; col < ColumnCount; col++)
@@ -588,23 +588,23 @@ namespace ProgrammingTool.Controls
 					 // validated again here.
 					 if(this[col,r].Style.BackColor == colorError)
 					 {
-						 failed = false;
+						 isIdLockFailure = false;
 						 // A failed cell in a lockable column counts as an ID-lock failure; any
 						 // other failed cell counts as a text failure. The flags are OR-ed across
 						 // all cells.
-						 if (!failed && CanBeLocked != null && col < CanBeLocked.Length && CanBeLocked[col])
+						 if (!isIdLockFailure && CanBeLocked != null && col < CanBeLocked.Length && CanBeLocked[col])
 						 {
-							 failed = true;
-							 vv |= MtValidation.Failed_ID_Lock;
+							 isIdLockFailure = true;
+							 result |= MtValidation.Failed_ID_Lock;
 						 }
-						 if (!failed)
+						 if (!isIdLockFailure)
 						 {
-							 vv |= MtValidation.Failed_Text;
+							 result |= MtValidation.Failed_Text;
 						 }
 					 }
                 }
             }
-            return vv;
+            return result;
         }
 
         public void updateToolTip()

@@ -192,8 +192,7 @@ namespace ProgrammingTool
                 }
             }
 
-            string[] device_names = allDevices.ToArray();
-            return device_names;
+            return allDevices.ToArray();
         }
 
         private string getPortName(string a_FriendName)

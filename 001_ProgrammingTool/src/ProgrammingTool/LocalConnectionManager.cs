@@ -97,7 +97,7 @@ namespace ProgrammingTool
             // Only "drive_letter" is known; any other name yields an empty string.
             if ("drive_letter" == valueName)
             {
-                valueDescription = (string)m_LocalConnectionThread.DriveLetter;
+                valueDescription = m_LocalConnectionThread.DriveLetter;
             }
 
             return valueDescription;
@@ -128,7 +128,7 @@ namespace ProgrammingTool
         {
             try
             {
-                string fullFileName = (string)m_LocalConnectionThread.DriveLetter + fileName;
+                string fullFileName = m_LocalConnectionThread.DriveLetter + fileName;
                 // FileMode.Create overwrites an existing file completely, so a shorter new file
                 // leaves no old bytes behind.
                 FileStream fileStream = new FileStream(fullFileName, FileMode.Create);

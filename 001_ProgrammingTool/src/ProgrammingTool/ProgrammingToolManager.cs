@@ -801,7 +801,7 @@ namespace ProgrammingTool
                 OnRemoteTimeLeft(m_ConnectionTimeoutTime);
                 lock (m_TimeoutLocker)
                 {
-                    m_ConnectionTimeoutTime = m_ConnectionTimeoutTime.Subtract(new TimeSpan(0, 0, 1));
+                    m_ConnectionTimeoutTime = m_ConnectionTimeoutTime.Subtract(new TimeSpan(0, 0, m_ConnectionTimeoutTick));
                 }
             }
             catch (Exception exc)

@@ -224,17 +224,13 @@ namespace ProgrammingTool
 
 		public override string GetValue ( string valueName )
 		{
-			string value = string.Empty;
-
-			return value;
+			return string.Empty;
 		}
 
 		public override IVersionPlugIn GetVersionPlugIn ()
 		{
 			PlugInFinder plugInFinder = new PlugInFinder();
-			IVersionPlugIn plugin = plugInFinder.searchCompatiblePlugIn(this);
-
-			return plugin;
+			return plugInFinder.searchCompatiblePlugIn(this);
 		}
 
 		public override void clearCachedFiles ( )

@@ -368,8 +368,7 @@ namespace ProgrammingTool
                     }
                     
                     // notify user about lost connection
-                    string[] list = GetType().ToString().Split('.');
-                    string[] names = list;
+                    string[] names = GetType().ToString().Split('.');
                     // Shown on a separate thread so the modal box does not hold up CloseConnection
                     // below.
                     Thread thread = new Thread(new ThreadStart(delegate()

@@ -74,7 +74,7 @@ namespace ProgrammingTool
         // This function only generates a template file based on the currently loaded xml
         public static void GenerateXml(string filename)
         {
-            XmlTextWriter Writer = new XmlTextWriter(filename, (Encoding)new UTF8Encoding());
+            XmlTextWriter Writer = new XmlTextWriter(filename, new UTF8Encoding());
 
             Writer.WriteStartElement("Appconfig");
             // Pads the major version to three digits, so 2 is written as "002".

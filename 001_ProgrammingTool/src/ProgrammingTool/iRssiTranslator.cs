@@ -42,7 +42,7 @@ namespace ProgrammingTool
                     {
                         // Any failure, including an out-of-range result or a mismatched RSSI row,
                         // yields 0 instead of an exception.
-                        res = (sbyte)(0);
+                        res = 0;
                     }
 
                     break;

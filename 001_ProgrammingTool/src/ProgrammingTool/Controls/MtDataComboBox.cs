@@ -147,8 +147,7 @@ namespace ProgrammingTool.Controls
         {
             set
             {
-                bool val = (bool)value;
-                if (!val)
+                if (!value)
                 {
                     this.DropDownStyle = ComboBoxStyle.DropDown;
                     this.BackColor = m_colorError;

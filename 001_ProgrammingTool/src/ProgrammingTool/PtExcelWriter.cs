@@ -1110,8 +1110,8 @@ namespace ProgrammingTool {
 			ReleaseComObject(range);
 		}
 
-		// Marshal.ReleaseComObject throws for an object that is not a COM object, as are those of
-		// the Excel stand-in; such objects are left to the garbage collector.
+		// Marshal.ReleaseComObject throws for an object that is not a COM object; such objects are
+		// left to the garbage collector.
 		private static void ReleaseComObject(object a_Object) {
 			if (Marshal.IsComObject(a_Object)) {
 				Marshal.ReleaseComObject(a_Object);

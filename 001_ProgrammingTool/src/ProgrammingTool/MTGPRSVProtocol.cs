@@ -548,13 +548,13 @@ namespace ProgrammingTool
             string data = a_Filename.Length.ToString("X").PadLeft(2, '0') + a_Filename + 
                         hashBuffer[1].ToString("X").PadLeft(2, '0') + hashBuffer[0].ToString("X").PadLeft(2, '0') +
                         buffer.Length.ToString("X").PadLeft(6, '0');
-            byte[] fmBuffer = System.Text.Encoding.ASCII.GetBytes(data);
+            byte[] payload = System.Text.Encoding.ASCII.GetBytes(data);
 
-            int fmBufferLength = fmBuffer.Length;
-            System.Array.Resize<byte>(ref fmBuffer, fmBufferLength + buffer.Length);
-            System.Array.Copy(buffer, 0, fmBuffer, fmBufferLength, buffer.Length);
+            int headerLength = payload.Length;
+            System.Array.Resize<byte>(ref payload, headerLength + buffer.Length);
+            System.Array.Copy(buffer, 0, payload, headerLength, buffer.Length);
 
-            return buildGprsVComdMsg(TGprsVCmd.writeFile, a_AccountNumber, a_ackReq, a_encrypted, fmBuffer);
+            return buildGprsVComdMsg(TGprsVCmd.writeFile, a_AccountNumber, a_ackReq, a_encrypted, payload);
         }
 
         public byte[] buildEnterProgrammingMsg(uint a_AccountNumber, bool a_ackReq, bool a_encrypted)
@@ -622,26 +622,26 @@ namespace ProgrammingTool
             string data = startOfMsg;
 
             // GPRS-M(V) MT Byte
-            string tmp = string.Format("{0:X}", (byte)TMsgType.gprsVCmd);
-            data += tmp;
+            string hexField = string.Format("{0:X}", (byte)TMsgType.gprsVCmd);
+            data += hexField;
 
             // GPRS-M(V) SEQ Byte
-            tmp = seqNumber.ToString("X");
-            data += tmp.PadLeft(2, '0');
+            hexField = seqNumber.ToString("X");
+            data += hexField.PadLeft(2, '0');
 
             // GPRS-M(V) CB Byte
-            byte tmpCB = 0;
-            if (a_ackReq)   { tmpCB |= 0x80; } else    { tmpCB |= 0x00; }
-            if (a_encrypted){ tmpCB |= 0x01; } else    { tmpCB |= 0x00; }
+            byte controlBitmap = 0;
+            if (a_ackReq)   { controlBitmap |= 0x80; } else    { controlBitmap |= 0x00; }
+            if (a_encrypted){ controlBitmap |= 0x01; } else    { controlBitmap |= 0x00; }
             // Bit 0x02 is always set, and 0x80 requests an acknowledge, so a plain message with
             // ack requested gives "82".
-            tmpCB |= 0x02; // GPRS Account
-            tmp = tmpCB.ToString("X");
-            data += tmp.PadLeft(2, '0');
+            controlBitmap |= 0x02; // GPRS Account
+            hexField = controlBitmap.ToString("X");
+            data += hexField.PadLeft(2, '0');
 
             // GPRS-M(V) Account
-            tmp = string.Format("{0:X}", a_accountNumber);
-            data += tmp.PadLeft(8, '0');
+            hexField = string.Format("{0:X}", a_accountNumber);
+            data += hexField.PadLeft(8, '0');
 
             // GPRS-M(V) Msg length
             int dataLength = 2;
@@ -649,12 +649,12 @@ namespace ProgrammingTool
             {
                 dataLength += a_data.Length;
             }
-            tmp = dataLength.ToString("X");
-            data += tmp.PadLeft(6, '0');
+            hexField = dataLength.ToString("X");
+            data += hexField.PadLeft(6, '0');
 
             // GPRS-M(V) Msg type
-            tmp = string.Format("{0:X}", (byte)a_cmdCode);
-            data += tmp.PadLeft(2, '0');
+            hexField = string.Format("{0:X}", (byte)a_cmdCode);
+            data += hexField.PadLeft(2, '0');
 
             // Convert to ASCII
             byte[] buffer = System.Text.Encoding.ASCII.GetBytes(data);

@@ -201,20 +201,20 @@ namespace ProgrammingTool
             string hostName = Dns.GetHostName();
             IPHostEntry localhost = Dns.GetHostEntry(hostName);
             IPAddress[] addresses = localhost.AddressList;
-            int k = 0;
+            int ipv4Count = 0;
             foreach (IPAddress ip in addresses)
             {
                 if (ip.ToString() != "0.0.0.0" && ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
                 {
-                    ++k;
+                    ++ipv4Count;
                     res = ip.ToString();
                 }
             }
-            if (k != 1)
+            if (ipv4Count != 1)
             {
                 if (a_isShowMessage == true)
                 {
-                    if (k == 0)
+                    if (ipv4Count == 0)
                         PtMessageBox.Show(Strings.Get(names[names.Length - 1], "CanNotFindLocalIpAddress"), Strings.Get("Miscellaneous", "Error"), enumMessageIcon.Error, enumMessageButton.OK);
                     else
                         PtMessageBox.Show(Strings.Get(names[names.Length - 1], "MoreThanOneIP"), Strings.Get("Miscellaneous", "Error"), enumMessageIcon.Error, enumMessageButton.OK);
@@ -1744,7 +1744,6 @@ namespace ProgrammingTool
 
         private int getConnectionTimeoutSeconds()
         {
-            int resultTimout = 0;
             IVersionPlugIn plugIn = null;
             try
             {
@@ -1760,9 +1759,7 @@ namespace ProgrammingTool
                 plugIn = PlugInFinder.getLastPlugIn();
             }
             
-            resultTimout = plugIn.getPanelDisconnectTimeout() * m_ConnectionTimeoutNotification;
-
-            return resultTimout;
+            return plugIn.getPanelDisconnectTimeout() * m_ConnectionTimeoutNotification;
         }
 
         public bool getPermission(ArmStatePermissionUnit a_ArmStateUnit)

@@ -25,7 +25,7 @@ namespace ProgrammingTool
         /// </summary>
         private DataSet m_DataSet;
 
-        BaseFont m_bfTimes;
+        BaseFont m_BaseFont;
         Font m_TitleFont;
         Font m_HeaderFont;
         Font m_TableFont;
@@ -42,13 +42,13 @@ namespace ProgrammingTool
             // the constructor throw before any file is created. IDENTITY_H makes the font address
             // glyphs by Unicode, so localized labels in non-Latin scripts can be drawn with this
             // one font.
-            m_bfTimes = BaseFont.CreateFont(Path.GetDirectoryName(Application.ExecutablePath) + "\\arial.ttf", BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED);
-            m_TitleFont = new Font(m_bfTimes, 16, Font.BOLD);
-            m_HeaderFont = new Font(m_bfTimes, 14);
-            m_TableFont = new Font(m_bfTimes, 8);
+            m_BaseFont = BaseFont.CreateFont(Path.GetDirectoryName(Application.ExecutablePath) + "\\arial.ttf", BaseFont.IDENTITY_H, BaseFont.NOT_EMBEDDED);
+            m_TitleFont = new Font(m_BaseFont, 16, Font.BOLD);
+            m_HeaderFont = new Font(m_BaseFont, 14);
+            m_TableFont = new Font(m_BaseFont, 8);
             // Blue bold text marks every row and column label, including the colspan and rowspan
             // group headers, so labels stand apart from the 8pt values.
-            m_TableHeaderFont = new Font(m_bfTimes, 9, Font.BOLD, BaseColor.Blue);
+            m_TableHeaderFont = new Font(m_BaseFont, 9, Font.BOLD, BaseColor.Blue);
 
             // All tables are left-aligned so tables of different width percentages line up on the
             // left margin.
@@ -131,15 +131,15 @@ namespace ProgrammingTool
             // The Logo 
             MemoryStream logo = new MemoryStream();
             Files.getLogoBig().Save(logo, System.Drawing.Imaging.ImageFormat.Png);
-            Image gif = Image.GetInstance(logo.ToArray());
+            Image logoImage = Image.GetInstance(logo.ToArray());
             // ScalePercent(8f) draws the logo at 8% of its native size.
-            gif.ScalePercent(8f);
+            logoImage.ScalePercent(8f);
             // The position is measured from the bottom-left corner. The image's lower-left corner
             // sits 170pt from the right edge and 90pt below the top. On the default A4 page (595 x
             // 842) that is x = 425, y = 752. An absolutely positioned image takes no space in the
             // text flow, so it overlaps whatever is flowed into that area.
-            gif.SetAbsolutePosition(a_pDoc.PageSize.Width - 20f - 150f, a_pDoc.PageSize.Height - 30f - 60f);
-            a_pDoc.Add(gif);
+            logoImage.SetAbsolutePosition(a_pDoc.PageSize.Width - 20f - 150f, a_pDoc.PageSize.Height - 30f - 60f);
+            a_pDoc.Add(logoImage);
 
         }
 
@@ -1273,9 +1273,9 @@ namespace ProgrammingTool
         /// Booleans print as the fixed English words "Yes" and "No", not as text from Strings.Get,
         /// so they stay untranslated when other labels are localized.
         /// </summary>
-        private Phrase MakeCell(bool a_CellText)
+        private Phrase MakeCell(bool a_Value)
         {
-            string text = a_CellText ? "Yes" : "No";
+            string text = a_Value ? "Yes" : "No";
             return MakeCell(text);
         }
         /// <summary>

@@ -286,24 +286,24 @@ namespace ProgrammingTool
         /// </summary>
         private void updateOperatorsList()
         {
-            List<string> args = new List<string>();
+            List<string> customOperatorNames = new List<string>();
             if ((m_CustomOperator1.isValid(string.Empty, string.Empty)) && (!m_CustomOperator1.isOperatorEmpty()))
             {
-                args.Add(m_CustomOperator1.OperName);
+                customOperatorNames.Add(m_CustomOperator1.OperName);
             }
             if ((m_CustomOperator2.isValid(string.Empty, string.Empty)) && (!m_CustomOperator2.isOperatorEmpty()))
             {
-                args.Add(m_CustomOperator2.OperName);
+                customOperatorNames.Add(m_CustomOperator2.OperName);
             }
             if ((m_CustomOperator3.isValid(string.Empty, string.Empty)) && (!m_CustomOperator3.isOperatorEmpty()))
             {
-                args.Add(m_CustomOperator3.OperName);
+                customOperatorNames.Add(m_CustomOperator3.OperName);
             }
             if ((m_CustomOperator4.isValid(string.Empty, string.Empty)) && (!m_CustomOperator4.isOperatorEmpty()))
             {
-                args.Add(m_CustomOperator4.OperName);
+                customOperatorNames.Add(m_CustomOperator4.OperName);
             }
-            m_ProgrammingToolManager.setOperators(VersionPlugIn.BaseVersionPlugIn.CustomCountryName, args);
+            m_ProgrammingToolManager.setOperators(VersionPlugIn.BaseVersionPlugIn.CustomCountryName, customOperatorNames);
             
             // Both operator combos are rebuilt so a renamed custom operator shows up at once in
             // SIM1 and SIM2.

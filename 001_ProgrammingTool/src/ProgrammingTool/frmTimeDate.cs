@@ -148,13 +148,12 @@ namespace ProgrammingTool
         /// <param name="e"></param>
         private void rb24h_CheckedChanged(object sender, EventArgs e)
         {
-            bool bShow = true;
             // The handler is wired to rb24h only; rbAmPm being checked shows up here as rb24h
             // becoming unchecked.
-            bool bWork = rb24h.Checked;
+            bool is24h = rb24h.Checked;
 
-            if (bWork != bShow) setAmPm();
-            if (bWork == bShow) set24H();
+            if (!is24h) setAmPm();
+            if (is24h) set24H();
         }
 
         /// <summary>
@@ -184,13 +183,12 @@ namespace ProgrammingTool
         /// <param name="e"></param>
         private void rbDDMMYYYY_CheckedChanged(object sender, EventArgs e)
         {
-            bool bShow = true;
             // Only rbDDMMYYYY has a handler; choosing rbMMDDYYYY arrives here as rbDDMMYYYY being
             // unchecked.
-            bool bWork = rbDDMMYYYY.Checked;
+            bool isDayFirst = rbDDMMYYYY.Checked;
 
-            if (bWork != bShow) setMMDD();
-            else if (bWork == bShow) setDDMM();
+            if (!isDayFirst) setMMDD();
+            else if (isDayFirst) setDDMM();
 
             // Refreshed here because changing the format does not change the calendar selection,
             // so DateChanged does not fire.

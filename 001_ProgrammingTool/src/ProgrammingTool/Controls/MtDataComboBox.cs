@@ -185,8 +185,7 @@ namespace ProgrammingTool.Controls
                     try
                     {
                         // Parse or mapping errors fall back to the first item.
-                        int indexFromFolder = int.Parse(rowValue);
-                        this.MtSelectedIndex = indexFromFolder;
+                        this.MtSelectedIndex = int.Parse(rowValue);
                     }
                     catch
                     {

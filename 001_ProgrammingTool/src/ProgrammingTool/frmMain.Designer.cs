@@ -411,21 +411,21 @@ namespace ProgrammingTool
             this.toPdfToolStripMenuItem.Name = "toPdfToolStripMenuItem";
             this.toPdfToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.toPdfToolStripMenuItem.Text = "PDF";
-            this.toPdfToolStripMenuItem.Click += new System.EventHandler(this.toPdfToolStripMenuItem_Click);
+            this.toPdfToolStripMenuItem.Click += new System.EventHandler(this.exportMenuItems_Click);
             // 
             // toExcelTemplateToolStripMenuItem
             // 
             this.toExcelTemplateToolStripMenuItem.Name = "toExcelTemplateToolStripMenuItem";
             this.toExcelTemplateToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.toExcelTemplateToolStripMenuItem.Text = "Excel Template";
-            this.toExcelTemplateToolStripMenuItem.Click += new System.EventHandler(this.toPdfToolStripMenuItem_Click);
+            this.toExcelTemplateToolStripMenuItem.Click += new System.EventHandler(this.exportMenuItems_Click);
             // 
             // toExcelFullToolStripMenuItem
             // 
             this.toExcelFullToolStripMenuItem.Name = "toExcelFullToolStripMenuItem";
             this.toExcelFullToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.toExcelFullToolStripMenuItem.Text = "Excel with Values";
-            this.toExcelFullToolStripMenuItem.Click += new System.EventHandler(this.toPdfToolStripMenuItem_Click);
+            this.toExcelFullToolStripMenuItem.Click += new System.EventHandler(this.exportMenuItems_Click);
             // 
             // closeToolStripMenuItem
             // 

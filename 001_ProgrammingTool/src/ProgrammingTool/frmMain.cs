@@ -1216,7 +1216,7 @@ namespace ProgrammingTool
         #endregion
 
         #region PT report generation
-        private void toPdfToolStripMenuItem_Click(object sender, EventArgs e)
+        private void exportMenuItems_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             // The PDF item and the two Excel items (template and full) share this handler.

@@ -59,7 +59,7 @@ namespace ProgrammingTool
       this.btnAlarmView.Tag = "0";
       this.btnAlarmView.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
       this.btnAlarmView.UseVisualStyleBackColor = true;
-      this.btnAlarmView.Click += new System.EventHandler(this.btnOk_Click);
+      this.btnAlarmView.Click += new System.EventHandler(this.btnSystemType_Click);
       // 
       // btnGuardian
       // 
@@ -80,7 +80,7 @@ namespace ProgrammingTool
       this.btnGuardian.Tag = "1";
       this.btnGuardian.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
       this.btnGuardian.UseVisualStyleBackColor = true;
-      this.btnGuardian.Click += new System.EventHandler(this.btnOk_Click);
+      this.btnGuardian.Click += new System.EventHandler(this.btnSystemType_Click);
       // 
       // btnVVB
       // 
@@ -101,7 +101,7 @@ namespace ProgrammingTool
       this.btnVVB.Tag = "2";
       this.btnVVB.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
       this.btnVVB.UseVisualStyleBackColor = true;
-      this.btnVVB.Click += new System.EventHandler(this.btnOk_Click);
+      this.btnVVB.Click += new System.EventHandler(this.btnSystemType_Click);
       // 
       // label1
       // 
@@ -180,7 +180,7 @@ namespace ProgrammingTool
     }
 
 
-    private void btnOk_Click(object sender, EventArgs e)
+    private void btnSystemType_Click(object sender, EventArgs e)
     {
       // All three buttons share this handler. Each Tag string is parsed as the system type, so
       // Tags must stay numeric and match the SystemTypes values tested on Shown.

@@ -19,14 +19,14 @@ namespace ProgrammingTool
         {
             m_ConnectionThread = connectionThread;
 
-            // One transition only, with no timeout or next step, so the dialog ends only by
+            // One transition only, with no next or previous step, so the dialog ends only by
             // closing or by the Connected status.
             WizardTransaction[] TransArr =
                             {
                                 new WizardTransaction(
                                                         WizardStep.SendConnectionSms,   //current state 
-                                                        WizardStep.None,             //timeout state
-                                                        WizardStep.None              //next state
+                                                        WizardStep.None,             //next state
+                                                        WizardStep.None              //previous state
                                   )
                             };
 

@@ -34,12 +34,15 @@ namespace ProgrammingTool.Tests
         {
             string name = "op" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
             frmUsersAdmin admin = new frmUsersAdmin();
+            Assert.Null(admin.addUserAccount("é" + name, "pässwörd", PermissionLevel.Installer));  // more bytes than characters
             Assert.Null(admin.addUserAccount(name, "secret", PermissionLevel.Operator));
             Assert.NotNull(admin.addUserAccount(name.ToUpper(), "other", PermissionLevel.Installer));
+            Assert.NotNull(admin.addUserAccount(new string('x', 150), "", PermissionLevel.Operator));   // longer than a users.bin record
 
             frmPasswordScreen screen = new frmPasswordScreen();
             Assert.True(screen.checkLogin(name, "secret"));
             Assert.Equal(PermissionLevel.Operator, screen.PermissionLevel);
+            Assert.True(new frmPasswordScreen().checkLogin("é" + name, "pässwörd"));
 
             // admin is the only Administrator (users.bin starts with it alone).
             UserAccounts accounts = new UserAccounts();

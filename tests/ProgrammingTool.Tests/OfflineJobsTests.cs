@@ -52,8 +52,8 @@ namespace ProgrammingTool.Tests
             Get<Button>(a_Dialog, "openSaveButton").PerformClick();
         }
 
-        /// <summary>Message boxes are noted and closed (Yes for the text a_Yes); the first other modal window goes to a_Reply.</summary>
-        void Answer(Action<Form> a_Reply, string a_Yes = null)
+        /// <summary>Message boxes are noted and closed (a_Answer for the text a_Question); the first other modal window goes to a_Reply.</summary>
+        void Answer(Action<Form> a_Reply, string a_Question = null, DialogResult a_Answer = DialogResult.Yes)
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
@@ -65,8 +65,8 @@ namespace ProgrammingTool.Tests
                 FieldInfo text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text == null && a_Reply == null) return;
                 m_Answered.Add(top);
-                if (text != null && a_Yes != null && a_Yes.Equals(text.GetValue(top)))
-                    top.DialogResult = DialogResult.Yes;
+                if (text != null && a_Question != null && a_Question.Equals(text.GetValue(top)))
+                    top.DialogResult = a_Answer;
                 else if (text != null) { m_Messages.Add((string)text.GetValue(top)); top.Close(); }
                 else { Action<Form> reply = a_Reply; a_Reply = null; reply(top); }
             };
@@ -161,7 +161,7 @@ namespace ProgrammingTool.Tests
             DataGridView zones = Get<DataGridView>(Get<frmZones>(programming, "m_RegularZonesTab"), "mtDataGrid1");
             Form customOperator = Get<Form>(Get<frmCommunication>(programming, "m_CommunicationTab"), "m_CustomOperator1");
             programming.loadVersionDrivenGui(SysVerForControlsVisibility.v020907);     // Swinger Bypass hidden, as for CONFIG 108
-            bool focused = false, operatorEnabled = false;
+            bool focused = false, operatorEnabled = false, keptOpen = false;
             Answer(dialog =>
             {
                 focused = zones.Focus();    // under Mono a disabled grid's clicks and keys go elsewhere
@@ -174,12 +174,16 @@ namespace ProgrammingTool.Tests
                 zones.BeginEdit(true);
                 zones.EditingControl.Text = "Kitchen";
                 zones.EndEdit();
-                Get<Button>(programming, "btnOK").PerformClick();
-            });
+                dialog.BeginInvoke(new MethodInvoker(() =>
+                {
+                    Get<Button>(programming, "btnCancel").PerformClick();   // No to the discard prompt keeps the dialog and the edit
+                    dialog.BeginInvoke(new MethodInvoker(() => { keptOpen = programming.Visible; Get<Button>(programming, "btnOK").PerformClick(); }));
+                }));
+            }, Strings.Get("frmProgramming", "CancelDialogConfirmation"), DialogResult.No);
             Get<RadioButton>(m_Main, "btnProgrammingTab").PerformClick();
 
             Assert.False(zones.Columns["DeviceSwingerBypass"].Visible);
-            Assert.True(focused && operatorEnabled);
+            Assert.True(focused && operatorEnabled && keptOpen);
             Assert.True(ZoneData.getBooleanValue(Manager.ProgrammingDataSet, "RegularZone", 1, "DeviceEnabled"));
             Assert.Equal("Kitchen", ZoneData.getValue(Manager.ProgrammingDataSet, "RegularZone", 1, "DeviceName"));
         }

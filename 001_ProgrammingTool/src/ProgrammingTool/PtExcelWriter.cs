@@ -42,13 +42,13 @@ namespace ProgrammingTool {
 
 			m_DataSet = a_ProgrammingToolManager.ProgrammingDataSet;
 
-			// Start Excel and get Application object. 
-			m_ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
-			m_ExcelApp.Visible = false;
-
-			m_ExcelWorkbooks = m_ExcelApp.Workbooks;
-
 			try {
+				// Start Excel and get Application object. 
+				m_ExcelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
+				m_ExcelApp.Visible = false;
+
+				m_ExcelWorkbooks = m_ExcelApp.Workbooks;
+
 				// Create workbook
 				m_ExcelWorkbooks.Add();
 

@@ -222,8 +222,8 @@ namespace ProgrammingTool
                                     + ua.Password + ","
                                     + ((int)ua.PermissionLevel).ToString() + ",";
 
-                    // always write 150 bytes per account
-                    temp = temp.PadRight(150);
+                    // always write 150 bytes per account (a character may take more than one byte)
+                    temp = temp.PadRight(150 - Encoding.UTF8.GetByteCount(temp) + temp.Length);
 
                     byte[] data = System.Text.Encoding.UTF8.GetBytes(temp);
                     encryptionStreamBackingStore.Write(data, 0, data.Length);

@@ -627,9 +627,9 @@ namespace ProgrammingTool
         /// <summary>
         /// Tab values are written back first so that isDataWasChanged sees the latest edits. Focus
         /// moves to OK first so that a pending edit in the active control is committed. Answering
-        /// No to the discard prompt resets DialogResult to None.
+        /// No to the discard prompt keeps the dialog open.
         /// </summary>
-        private void frmProgramming_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmProgramming_FormClosing(object sender, FormClosingEventArgs e)
         {
             btnOK.Focus();
             writeUserValues();
@@ -637,6 +637,7 @@ namespace ProgrammingTool
                 PtMessageBox.Show(this, Strings.Get(this.Name, "CancelDialogConfirmation"), string.Empty, enumMessageIcon.Warning, enumMessageButton.YesNo) == DialogResult.No)
             {
                 DialogResult = DialogResult.None;
+                e.Cancel = true;
             }
         }
 
@@ -1231,7 +1232,7 @@ namespace ProgrammingTool
             this.Name = "frmProgramming";
             this.Text = "Programming";
             this.Shown += new System.EventHandler(this.frmProgramming_Shown);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmProgramming_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmProgramming_FormClosing);
             this.pnlToolsBar.ResumeLayout(false);
             this.pnlTabButtons.ResumeLayout(false);
             this.pnlActiveTabForm.ResumeLayout(false);

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 using System.Windows.Forms;
 
 namespace ProgrammingTool
@@ -43,11 +44,13 @@ namespace ProgrammingTool
 
         /// <summary>
         /// Adds and saves the account. Returns null, or the text of the reason it was refused:
-        /// an empty name, a comma (the field separator of users.bin) or a name already used.
+        /// an empty name, a comma (the field separator of users.bin), a name and password longer
+        /// than a users.bin record (150 bytes) or a name already used.
         /// </summary>
         internal string addUserAccount(string a_Name, string a_Password, PermissionLevel a_Level)
         {
-            if (a_Name.Length == 0 || a_Name.Contains(",") || a_Password.Contains(","))
+            if (a_Name.Length == 0 || a_Name.Contains(",") || a_Password.Contains(",")
+                || Encoding.UTF8.GetByteCount(a_Name + "," + a_Password + "," + (int)a_Level + ",") > 150)
             {
                 return Strings.Get(this.Name, "Invalid_User_Name_Or_Password");
             }
